@@ -1,0 +1,214 @@
+using System;
+using System.Windows.Forms;
+using System.Security.Permissions;
+
+
+
+
+namespace DRANOVEL
+{
+	public partial class Configuration : System.Windows.Forms.Form
+	{
+
+		#region private set/get EEPROMs <3,0v
+
+		/// <summary>
+		/// Reads the seven clock fields (seconds, minutes, hours, day of week, day, month,
+		/// two-digit year), checks each against its upper bound and sends them BCD-encoded. Returns
+		/// the accumulated count of out-of-range fields, or the protocol result when all are in
+		/// range.
+		/// </summary>
+		private int set_RTC()
+		{
+			byte[] i = new byte[7];
+			int error = 0;
+			try
+			{
+				i[0] = System.Convert.ToByte(txt_RTC_Seconds.Text);
+				// Only upper bounds are checked. Zero passes for day of week, day and month.
+				if (i[0] > 59) { MessageBox.Show("Error: Seconds"); error++;}
+				i[1] = System.Convert.ToByte(txt_RTC_Minutes.Text);
+				if (i[1] > 59) { MessageBox.Show("Error: Minutes"); error++;}
+				i[2] = System.Convert.ToByte(txt_RTC_Hours.Text);
+				if (i[2] > 23) { MessageBox.Show("Error: Hours"); error++;}
+				i[3] = System.Convert.ToByte(txt_RTC_Day_of_week.Text);
+				if (i[3] > 7) { MessageBox.Show("Error: Day_of_week"); error++;}
+				i[4] = System.Convert.ToByte(txt_RTC_Day.Text);
+				if (i[4] > 31) { MessageBox.Show("Error: Day"); error++;}
+				i[5] = System.Convert.ToByte(txt_RTC_Month.Text);
+				if (i[5] > 12) { MessageBox.Show("Error: Month"); error++;}
+				i[6] = System.Convert.ToByte(txt_RTC_Year.Text);
+				if (i[6] > 99) { MessageBox.Show("Error: Year"); error++;}
+				// Nothing is sent while any field is out of range, and every bad field gets its
+				// own message before returning.
+				if (error == 0)
+				{
+					// The device expects packed BCD, e.g. 59 becomes 0x59. Conversion happens only
+					// after validation so the range checks apply to the decimal values.
+					for (int n = 0; n < 7; n++)
+					{ i[n] = MyTools.Convert_Byte_to_BCD(i[n]); }
+					error = DLE_Protokoll.set_Real_Time_Clock(i);
+				}
+			}
+			catch
+			{ MessageBox.Show("Error: Format"); }
+			return error;
+		}
+
+		private void btn_get_RTC_Click(object sender, EventArgs e)
+		{
+			// The info thread is started before the blocking call, and the flag is cleared
+			// afterwards to stop it.
+			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2601, "Real Time Clock"));
+			int n = get_RTC();
+			txt_Info_Box.Text += Error(n);
+			bool_MyInfoThreadIsRunning = false;
+		}
+
+		/// <summary>
+		/// Fills the text boxes only when the protocol returns 0. On failure they keep their
+		/// previous contents.
+		/// </summary>
+		private int get_RTC() 
+		{
+			byte[] i = new byte[7];
+			int n = DLE_Protokoll.get_Real_Time_Clock(ref i);
+			if (n == 0)
+			{
+				txt_RTC_Seconds.Text = MyTools.Convert_BCD_to_String(i[0]);
+				txt_RTC_Minutes.Text = MyTools.Convert_BCD_to_String(i[1]);
+				txt_RTC_Hours.Text = MyTools.Convert_BCD_to_String(i[2]);
+				txt_RTC_Day_of_week.Text = MyTools.Convert_BCD_to_String(i[3]);
+				txt_RTC_Day.Text = MyTools.Convert_BCD_to_String(i[4]);
+				txt_RTC_Month.Text = MyTools.Convert_BCD_to_String(i[5]);
+				txt_RTC_Year.Text = MyTools.Convert_BCD_to_String(i[6]);
+			}
+			return n; 
+		}
+
+
+		private void btn_set_None_Storage_Mode_Click(object sender, EventArgs e)
+		{
+			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2702, "None Storage Mode"));
+			int n = set_None_Storage_Mode();
+			txt_Info_Box.Text += Error(n);
+			bool_MyInfoThreadIsRunning = false;
+		}
+
+		private int set_None_Storage_Mode()
+		{ return DLE_Protokoll.set_None_Storage_Mode(checkBox_None_Storege_Mode_Active.Checked); }
+
+		private void btn_get_None_Storage_Mode_Click(object sender, EventArgs e)
+		{
+			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2702, "None Storage Mode"));
+			int n = get_None_Storage_Mode();
+			txt_Info_Box.Text += Error(n);
+			bool_MyInfoThreadIsRunning = false;
+		}
+
+		private int get_None_Storage_Mode()
+		{
+			// Sized for the 34-byte stick configuration block. Byte 20 holds the no-storage flag
+			// and byte 21 the transmit-year flag.
+			byte[] i = new byte[34];
+			int n = DLE_Protokoll.get_Stickconfiguration(ref i);
+			if(n == 0)
+			{ get_None_Storage_Mode(i); }
+			return n;
+		}
+
+		private void get_None_Storage_Mode(byte[] Stickconfiguration)
+		{
+			// Any nonzero value counts as enabled.
+			if (Stickconfiguration[20] == 0)
+			{ checkBox_None_Storege_Mode_Active.Checked = false; }
+			else
+			{ checkBox_None_Storege_Mode_Active.Checked = true; }
+		}
+
+
+		private void btn_set_Transmit_Year_Click(object sender, EventArgs e)
+		{
+			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2703, "Transmit year"));
+			int n = set_Transmit_Year();
+			txt_Info_Box.Text += Error(n);
+			bool_MyInfoThreadIsRunning = false;
+		}
+
+		private int set_Transmit_Year()
+		{ return DLE_Protokoll.set_Transmit_Year(checkBox_Transmit_Year.Checked); }
+
+		private void btn_get_Transmit_Year_Click(object sender, EventArgs e)
+		{
+			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2703, "Transmit year"));
+			int n = get_Transmit_Year();
+			txt_Info_Box.Text += Error(n);
+			bool_MyInfoThreadIsRunning = false;
+		}
+
+		private int get_Transmit_Year()
+		{
+			byte[] i = new byte[34];
+			int n = DLE_Protokoll.get_Stickconfiguration(ref i);
+			if(n == 0)
+			{ get_Transmit_Year(i); }
+			return n;
+		}
+
+		private void get_Transmit_Year(byte[] Stickconfiguration)
+		{
+			if (Stickconfiguration[21] == 0)
+			{ checkBox_Transmit_Year.Checked = false; }
+			else
+			{ checkBox_Transmit_Year.Checked = true; }
+		}
+
+		#endregion
+
+		#region private intern EEPROM
+
+		private void btn_set_Intern_EEPROM_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// Convert.ToInt16 throws on input outside -32768..32767. The empty catch then
+				// leaves the address box unchanged without any message.
+				short i = Convert.ToInt16(txt_Intern_Epprom_Set_Address.Text);
+				byte n = MyTools.Convert_HEX_to_BYTE(txt_Intern_EEPROM_Write_Value.Text);
+				// The write result is ignored, and the address advances even if the write failed.
+				int error = DLE_Protokoll.set_Intern_EEPROM(i, n);
+				// checked makes 32767 + 1 throw instead of wrapping to -32768, so the address box
+				// stops at 32767.
+				i = checked((short)(i + 1));
+				txt_Intern_Epprom_Set_Address.Text = Convert.ToString(i);
+			}
+			catch { }
+		}
+
+		private void btn_get_Intern_EEPROM_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				byte[] i = new byte[100];
+				short n = Convert.ToInt16(txt_Intern_Epprom_Get_Address.Text);
+				int error = DLE_Protokoll.get_Intern_EEPROM(n, ref i);
+				string str = "";
+				lab_Intern_EEPROM_Read_Value.Text = "Read " + Convert.ToString(n) + ":";
+				lab_Intern_EEPROM_Read_Value.Invalidate();
+				// Shows only the first 16 bytes of the 100-byte buffer, then advances the address
+				// by 16 so repeated clicks page through the memory.
+				for (int y = 0; y < 16; y++)
+				{ str = str + " " + MyTools.Convert_BYTE_to_HEX(i[y]); }
+				txt_Intern_EEPROM_Read_Value.Text = str;
+				txt_Intern_Epprom_Get_Address.Text = Convert.ToString(n + 16);
+			}
+			catch(Exception ex)
+			{ MessageBox.Show(ex.ToString()); }
+		}
+		#endregion
+
+		public static bool bool_MyInfoThreadIsRunning = false;
+		private static bool bool_trackBar_Permanent_read_ValueChanged_Ignor = false;
+		private static bool bool_numericUpDown_Permanent_read_Timeout_ValueChanged_Ignor = false;
+	}
+}

@@ -207,8 +207,8 @@ namespace DRANOVEL
 		}
 		#endregion
 
-		public static bool bool_MyInfoThreadIsRunning = false;
-		private static bool bool_trackBar_Permanent_read_ValueChanged_Ignor = false;
-		private static bool bool_numericUpDown_Permanent_read_Timeout_ValueChanged_Ignor = false;
+		public bool bool_MyInfoThreadIsRunning = false;
+		private bool bool_trackBar_Permanent_read_ValueChanged_Ignor = false;
+		private bool bool_numericUpDown_Permanent_read_Timeout_ValueChanged_Ignor = false;
 	}
 }

@@ -345,16 +345,17 @@ namespace DRANOVEL
         /// </summary>
         private Form1 m_form1;
         /// <summary>
-        /// This object is created as soon as the form is constructed, so it is never null while the
-        /// form exists. Because the field is public and writable, any caller can still swap it for
-        /// another instance.
+        /// This field starts out null. btn_set_Language_Click creates the window when Show() fails
+        /// on it, so it is null until the window is first opened. Because the field is public and
+        /// writable, any caller can still swap it for another instance.
         /// </summary>
-        public Language MyLanguage = new Language();          // languages for Config.cs form
+        public Language MyLanguage = null;          // languages for Config.cs form
         /// <summary>
-        /// This object is also created when the form is constructed and is shared through a public
-        /// field. Replacing it from outside means the form works with the new object from then on.
+        /// This field also starts out null; set_Printer_Header_and_Trailer_Click creates the window
+        /// when Show() fails on it. Replacing it from outside means the form works with the new
+        /// object from then on.
         /// </summary>
-        public Printer_Header_and_Trailer MyPrinterHeaderTrailer = new Printer_Header_and_Trailer();
+        public Printer_Header_and_Trailer MyPrinterHeaderTrailer = null;
 
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel1;

@@ -65,9 +65,7 @@ namespace DRANOVEL
 		{
 			try
 			{
-				// This is the directory that gets listed, but imported files are copied into
-				// "EVRANO Demo Language File". An imported file therefore shows up in the list
-				// only if it also exists here.
+				// This is the directory that gets listed; imported files are copied into it.
 				string root = Application.StartupPath + "\\EVRANO Demo Language";
 				if (Directory.Exists(root) != true)
 				{
@@ -152,7 +150,7 @@ namespace DRANOVEL
 				string name = oFile.FileName;
 				if (this.check_Language_File(name, ref str_temp) == 0)
 				{
-					string savepath = Application.StartupPath + "\\EVRANO Demo Language File";
+					string savepath = Application.StartupPath + "\\EVRANO Demo Language";
 					if (Directory.Exists(savepath) != true)
 					{
 						Directory.CreateDirectory(savepath);

@@ -165,7 +165,7 @@ namespace DRANOVEL
             this.menu_Language});
             this.menuStrip_Main.Location = new System.Drawing.Point(0, 0);
             this.menuStrip_Main.Name = "menuStrip_Main";
-            this.menuStrip_Main.Size = new System.Drawing.Size(860, 24);
+            this.menuStrip_Main.Size = new System.Drawing.Size(940, 24);
             this.menuStrip_Main.TabIndex = 0;
             // 
             // menu entries
@@ -227,7 +227,7 @@ namespace DRANOVEL
             // 
             // Form1
             // 
-            this.ClientSize = new System.Drawing.Size(860, 140);
+            this.ClientSize = new System.Drawing.Size(940, 140);
             this.Controls.Add(this.lab_Connection);
             this.Controls.Add(this.txt_Received_Tag_ID);
             this.Controls.Add(this.lab_Tag_ID);

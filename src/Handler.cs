@@ -63,6 +63,8 @@ namespace DRANOVEL
                 SerialPort p = new SerialPort(PortName, BaudRate, Parity.None, 8, StopBits.One);
                 p.ReadTimeout = 100;
                 p.Open();
+                // What the reader sent while the port was closed is no answer to this connection.
+                p.DiscardInBuffer();
                 port = p;
 
                 Thread t = new Thread(Receive_Thread);

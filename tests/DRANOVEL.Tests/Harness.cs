@@ -19,6 +19,7 @@ namespace DRANOVEL.Tests
     {
         static readonly Form pump;
         static Exception failure;
+        static volatile bool done = true;
 
         static Ui()
         {
@@ -51,21 +52,26 @@ namespace DRANOVEL.Tests
 
         /// <summary>
         /// Runs a on the window thread without waiting, for a click that opens a modal dialog;
-        /// Check() rethrows what it threw.
+        /// Check() waits for it and rethrows what it threw.
         /// </summary>
         public static void Begin(Action a)
         {
             failure = null;
+            done = false;
             pump.BeginInvoke((Action)(() =>
             {
                 try { a(); }
                 catch (Exception e) { failure = e; }
+                finally { done = true; }
             }));
         }
 
+        /// <summary>
+        /// Waits until the action of Begin has ended, its dialogs answered.
+        /// </summary>
         public static void Check()
         {
-            Do(() => { });
+            WaitFor(() => done, "the click to end");
             if (failure != null) throw new Exception("window thread", failure);
         }
 

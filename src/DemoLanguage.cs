@@ -155,9 +155,8 @@ namespace DRANOVEL
 					{
 						Directory.CreateDirectory(savepath);
 					}
-					// Keeps only the file name after the last backslash, and an existing file with
-					// that name is overwritten.
-					string savepath_file = savepath + "\\" + name.Remove(0, (name.LastIndexOf('\\') + 1));
+					// Keeps only the file name, and an existing file with that name is overwritten.
+					string savepath_file = savepath + "\\" + Path.GetFileName(name);
 					try
 					{ File.Copy(oFile.FileName, savepath_file, true); }
 					catch (DirectoryNotFoundException)

@@ -84,7 +84,7 @@ namespace DRANOVEL
                 }
                 if (this.radioButton_CompactCoding.Checked)
                 {
-                    Stadndartconfiguration[4] = 0x10;
+                    Stadndartconfiguration[4] = 0x03;
                 }
                 if (this.radioButton_ShortAscii16.Checked)
                 {

@@ -239,7 +239,7 @@ namespace DRANOVEL
             // The address is normalised to exactly 12 hex characters before sending. Short input
             // is padded with '0' on the right.
             string text = MyTools.Convert_String_to_HexString(txt_Printer_address.Text.ToUpper());
-            if (text.Length > 12) text = text.Remove(12, 1);
+            if (text.Length > 12) text = text.Remove(12);
             if (text.Length < 12) text = text.PadRight(12, '0');
             txt_Printer_address.Text = text;
             // The history is updated before sending, so an address is recorded even if the device

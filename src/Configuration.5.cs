@@ -365,7 +365,8 @@ namespace DRANOVEL
 
                 Stickconfiguration[26] = 0x00;
                 // Byte 26 is built by addition, not OR. The printer enable flag is 0x80, the maker
-                // index is shifted into bits 4 to 6, and the Zebra index sits in the low bits.
+                // index is shifted into bits 4 to 6, and the model index of that maker sits in the
+                // low bits, as set_Printer_Typ sends it.
                 // Indices that overlap these fields carry into the next one.
                 if (radioButton_Printer_enable.Checked == true)
                 {
@@ -373,7 +374,7 @@ namespace DRANOVEL
 
                 }
                 Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)(comboBox_Printer_Hersteller.SelectedIndex << 4));
-                Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)(comboBox_Printer_Zebra.SelectedIndex));
+                Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)((comboBox_Printer_Hersteller.SelectedIndex == 1) ? comboBox_Printer_Apex.SelectedIndex : ((comboBox_Printer_Hersteller.SelectedIndex == 2) ? comboBox_Printer_Able.SelectedIndex : comboBox_Printer_Zebra.SelectedIndex)));
 
                 // Byte 27 adds seven printer options. Date is bit 0, time is bit 1, and so on up
                 // to the counter at bit 6.

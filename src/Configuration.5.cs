@@ -207,10 +207,10 @@ namespace DRANOVEL
                 Stickconfiguration[6] = (byte)(ti >> 8);
                 Stickconfiguration[7] = (byte)(ti & 0xFF);
 
-                // The wireless-sync value is scaled by 5.1 to fill one byte. For example, 50 gives
-                // 255 and 20 gives 102. A value above 50 yields a result over 255, which throws
-                // and makes the method return 1.
-                Stickconfiguration[8] = Convert.ToByte(Convert.ToByte(numericUpDown_Wirelesssync.Value) * 5.1);
+                // The wireless-sync value is scaled by 5.04, as set_Wirelesssync sends it. For
+                // example, 50 gives 252 and 20 gives 101. A value above 50 yields a result over 255,
+                // which throws and makes the method return 1.
+                Stickconfiguration[8] = Convert.ToByte(Convert.ToByte(numericUpDown_Wirelesssync.Value) * 5.04);
 
 
                 Stickconfiguration[9] = 0x00;

@@ -228,7 +228,7 @@ namespace DRANOVEL
                     Stickconfiguration[9] = (byte)(Stickconfiguration[9] | 0x04);
                 }
 
-                Stickconfiguration[10] = 0x01;
+                Stickconfiguration[10] = Convert.ToByte(this.radioButton_Online_Mode_On.Checked);
                 // Bytes 11, 12, 16 and 19 are set only when one of their radio buttons is checked.
                 // If none is checked, the byte keeps whatever the caller's array held.
                 if (this.radioButton_RF_high.Checked == true)

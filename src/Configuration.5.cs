@@ -84,7 +84,7 @@ namespace DRANOVEL
                 }
                 if (this.radioButton_CompactCoding.Checked)
                 {
-                    Stadndartconfiguration[4] = 0x10;
+                    Stadndartconfiguration[4] = 0x03;
                 }
                 if (this.radioButton_ShortAscii16.Checked)
                 {
@@ -207,10 +207,10 @@ namespace DRANOVEL
                 Stickconfiguration[6] = (byte)(ti >> 8);
                 Stickconfiguration[7] = (byte)(ti & 0xFF);
 
-                // The wireless-sync value is scaled by 5.1 to fill one byte. For example, 50 gives
-                // 255 and 20 gives 102. A value above 50 yields a result over 255, which throws
-                // and makes the method return 1.
-                Stickconfiguration[8] = Convert.ToByte(Convert.ToByte(numericUpDown_Wirelesssync.Value) * 5.1);
+                // The wireless-sync value is scaled by 5.04, as set_Wirelesssync sends it. For
+                // example, 50 gives 252 and 20 gives 101. A value above 50 yields a result over 255,
+                // which throws and makes the method return 1.
+                Stickconfiguration[8] = Convert.ToByte(Convert.ToByte(numericUpDown_Wirelesssync.Value) * 5.04);
 
 
                 Stickconfiguration[9] = 0x00;
@@ -228,7 +228,7 @@ namespace DRANOVEL
                     Stickconfiguration[9] = (byte)(Stickconfiguration[9] | 0x04);
                 }
 
-                Stickconfiguration[10] = 0x01;
+                Stickconfiguration[10] = Convert.ToByte(this.radioButton_Online_Mode_On.Checked);
                 // Bytes 11, 12, 16 and 19 are set only when one of their radio buttons is checked.
                 // If none is checked, the byte keeps whatever the caller's array held.
                 if (this.radioButton_RF_high.Checked == true)
@@ -365,7 +365,8 @@ namespace DRANOVEL
 
                 Stickconfiguration[26] = 0x00;
                 // Byte 26 is built by addition, not OR. The printer enable flag is 0x80, the maker
-                // index is shifted into bits 4 to 6, and the Zebra index sits in the low bits.
+                // index is shifted into bits 4 to 6, and the model index of that maker sits in the
+                // low bits, as set_Printer_Typ sends it.
                 // Indices that overlap these fields carry into the next one.
                 if (radioButton_Printer_enable.Checked == true)
                 {
@@ -373,7 +374,7 @@ namespace DRANOVEL
 
                 }
                 Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)(comboBox_Printer_Hersteller.SelectedIndex << 4));
-                Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)(comboBox_Printer_Zebra.SelectedIndex));
+                Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)((comboBox_Printer_Hersteller.SelectedIndex == 1) ? comboBox_Printer_Apex.SelectedIndex : ((comboBox_Printer_Hersteller.SelectedIndex == 2) ? comboBox_Printer_Able.SelectedIndex : comboBox_Printer_Zebra.SelectedIndex)));
 
                 // Byte 27 adds seven printer options. Date is bit 0, time is bit 1, and so on up
                 // to the counter at bit 6.

@@ -229,7 +229,7 @@ namespace DRANOVEL.Tests
                 Ok(c, "btn_get_Kappe");
                 Ok(c, "btn_get_Batterie_Voltage");
                 // The reader's menu language changed as the Language window changes it.
-                typeof(Form1).Assembly.GetType("DRANOVEL.DLE_Protokoll").GetMethod("set_Custom_Language").Invoke(null, new object[] { (byte)3 });
+                DLE_Protokoll.set_Custom_Language(3);
                 Ok(c, "btn_get_LCD");
                 Assert.Equal("txt_Ser=100231 txt_Version=2.19 txt_Kappe_ADC=512 bit txt_Kappe_Volt=2500 mV txt_BatVoltage=3100 mV " + MenuLanguage + "=Language: Italian",
                     State(c, "txt_Ser", "txt_Version", "txt_Kappe_ADC", "txt_Kappe_Volt", "txt_BatVoltage", MenuLanguage));

@@ -35,6 +35,8 @@ namespace DRANOVEL
 			InitializeComponent();
 			m_form1 = form1;
 			update_EventDatabase_Language();
+			// The designer caption "Activate" fits the inactive state only.
+			if (Form1.config.EventDataBase) btn_Activate.Text = m_form1.get_LNG_String(1606, "Deactivate");
 			// Start from the current ID so an ID read before the window opened is not copied into
 			// the form.
 			alt_ID = m_form1.new_ID;

@@ -136,8 +136,9 @@ namespace DRANOVEL
             {
                 try
                 {
-                    MonitorOutput();
-                    MonitorInput();
+                    // The text box is written by the window's own thread: written from this one,
+                    // Mono breaks it while the window paints.
+                    this.Invoke((MethodInvoker)delegate { MonitorOutput(); MonitorInput(); });
                     
                 }
                 catch

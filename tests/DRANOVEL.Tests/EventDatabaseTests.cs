@@ -12,20 +12,15 @@ namespace DRANOVEL.Tests
             Ui.SetText(ed, "txt_Event", text);
         }
 
-        static void Assign(EventDatabase ed, string id, string text)
-        {
-            Enter(ed, id, text);
-            Ui.Click(ed, "btn_Assign");
-        }
-
         /// <summary>
-        /// Assign with input that opens a MessageBox; answers it and returns its text.
+        /// Clicks Assign; answers the MessageBox it opens with answer and returns its text. With
+        /// no answer it must open none (one would fail the test, not hang it).
         /// </summary>
-        static string AssignAsked(EventDatabase ed, string id, string text, string answer = "OK")
+        static string Assign(EventDatabase ed, string id, string text, string answer = null)
         {
             Enter(ed, id, text);
             Ui.BeginClick(ed, "btn_Assign");
-            string asked = Ui.Answer(answer);
+            string asked = (answer == null) ? null : Ui.Answer(answer);
             Ui.Check();
             return asked;
         }
@@ -55,11 +50,11 @@ namespace DRANOVEL.Tests
             using (App app = new App())
             {
                 EventDatabase ed = app.Open<EventDatabase>("menu_EventDatabase");
-                app.Reader.Type("tag 276 000012345678");
-                Ui.WaitFor(() => Ui.Text(ed, "txt_Transponder_ID") == "276 000012345678", "ID taken over");
+                ReadTag(app, ed, "000012345678");
                 Assert.Equal("", Ui.Text(ed, "txt_Event"));
 
-                // A tag the main window cannot decode ("x" in its text) is not taken over.
+                // A tag the main window cannot decode (its text has "x", here in an output
+                // format other than ASCII, as the Configuration window reports it) is not taken over.
                 Ui.SetText(ed, "txt_Event", "Door");
                 Ui.Do(() => app.Main.set_output_format(2));
                 app.Reader.Type("tag 276 000087654321");
@@ -80,9 +75,9 @@ namespace DRANOVEL.Tests
                 Assert.Equal("000000000123 Door", Row(app, 0));
                 Assert.Equal("000000000456 123456789012345", Row(app, 1));
 
-                Assert.Equal("000000000123 already exists. Replace it?", AssignAsked(ed, "123", "Gate", "No"));
+                Assert.Equal("000000000123 already exists. Replace it?", Assign(ed, "123", "Gate", "No"));
                 Assert.Equal("000000000123 Door", Row(app, 0));
-                AssignAsked(ed, "123", "Gate", "Yes");
+                Assign(ed, "123", "Gate", "Yes");
                 Assert.Equal(new[] { "000000000456   123456789012345", "000000000123   Gate" }, Items(ed));
                 Assert.Equal("000000000123 Gate", Row(app, 0));
             }
@@ -94,14 +89,14 @@ namespace DRANOVEL.Tests
             using (App app = new App())
             {
                 EventDatabase ed = app.Open<EventDatabase>("menu_EventDatabase");
-                Assert.Equal("No transponder selected", AssignAsked(ed, "", "Door"));
-                Assert.Equal("No event string selected", AssignAsked(ed, "123", ""));
-                Assert.Equal("Length of event string exeed allowed maximum of 16 characters", AssignAsked(ed, "123", "1234567890123456"));
-                Assert.Equal("Error ID", AssignAsked(ed, "12a", "Door"));
+                Assert.Equal("No transponder selected", Assign(ed, "", "Door", "OK"));
+                Assert.Equal("No event string selected", Assign(ed, "123", "", "OK"));
+                Assert.Equal("Length of event string exeed allowed maximum of 16 characters", Assign(ed, "123", "1234567890123456", "OK"));
+                Assert.Equal("Error ID", Assign(ed, "12a", "Door", "OK"));
                 Assert.Empty(Items(ed));
 
                 for (int i = 1; i <= 10; i++) Assign(ed, i.ToString(), "E" + i);
-                Assert.Equal("The maximum of 10 Events reached", AssignAsked(ed, "11", "E11"));
+                Assert.Equal("The maximum of 10 Events reached", Assign(ed, "11", "E11", "OK"));
                 Assert.Equal(10, Items(ed).Length);
                 Assert.DoesNotContain(Enumerable.Range(0, 10), i => Row(app, i).StartsWith("000000000011"));
             }

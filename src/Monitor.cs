@@ -175,7 +175,7 @@ namespace DRANOVEL
                 {
                     // byt_Array[3] is read as the command byte and named by add_CMD_Info.
                     str = str + add_CMD_Info(byt_Array[3]);
-                    str = str + Convert.ToString('\r');
+                    str = str + Convert.ToString('\n');
                     
                 }
 
@@ -227,7 +227,7 @@ namespace DRANOVEL
                     {
                         if (str != "")
                         {
-                            str = str + Convert.ToString('\r');
+                            str = str + Convert.ToString('\n');
                             richTextBox_Message_Command.AppendText(str);
                             str = "";
                         }

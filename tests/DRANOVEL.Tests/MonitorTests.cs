@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using Xunit;
 
@@ -22,9 +23,11 @@ namespace DRANOVEL.Tests
         /// </summary>
         static void Quiet(Monitor m)
         {
+            DateTime end = DateTime.Now.AddSeconds(20);
             string before;
             do
             {
+                Assert.True(DateTime.Now < end, "the monitor does not catch up");
                 before = Log(m);
                 Thread.Sleep(300);
             }
@@ -55,14 +58,14 @@ namespace DRANOVEL.Tests
             {
                 Monitor m = Open(app);
                 ReadEeprom(app);
-                WaitLog(m, "02 FF F0 29 00 00 10 B8 Get_Configuration\r");
-                WaitLog(m, "\r02 F0 29 06 53 54 49 43 4B 20 52 45 41 44 45 52 20 20 20 20 10 D3 03 \r");
+                WaitLog(m, "02 FF F0 29 00 00 10 B8 Get_Configuration\n");
+                WaitLog(m, "\n02 F0 29 06 53 54 49 43 4B 20 52 45 41 44 45 52 20 20 20 20 10 D3 03 \n");
                 app.Reader.Type("tag 276 000012345678");
-                WaitLog(m, "\r" + TAG_HEX + "\r");
+                WaitLog(m, "\n" + TAG_HEX + "\n");
 
                 Ui.Set(m, "checkBox_ASCII", true);
                 app.Reader.Type("tag 276 000087654321");
-                WaitLog(m, "\r276 000087654321 <CR>  <LF> \r");
+                WaitLog(m, "\n276 000087654321 <CR>  <LF> \n");
 
                 // Without New Line the frames run on, with no command names.
                 Ui.Set(m, "checkBox_ASCII", false);
@@ -70,11 +73,12 @@ namespace DRANOVEL.Tests
                 Quiet(m);
                 Ui.Click(m, "btn_clear");
                 app.Reader.Type("tag 276 000012345678");
+                WaitLog(m, TAG_HEX);
                 ReadEeprom(app);
                 WaitLog(m, "02 FF F0 29 01 F0 10 ");
                 Quiet(m);
                 Assert.StartsWith(TAG_HEX + "02 FF F0 29 00 00 10 B8 ", Log(m));
-                Assert.DoesNotContain("\r", Log(m));
+                Assert.DoesNotContain("\n", Log(m));
                 Assert.DoesNotContain("Get_Configuration", Log(m));
             }
         }
@@ -86,8 +90,8 @@ namespace DRANOVEL.Tests
             {
                 Monitor m = Open(app);
                 Ui.Set(m, "checkBox_Connection_Request", true);
-                WaitLog(m, "02 FF F0 01 F8 Connection_Request\r");
-                WaitLog(m, "\r02 F0 01 06 01 10 16 03 \r");
+                WaitLog(m, "02 FF F0 01 F8 Connection_Request\n");
+                WaitLog(m, "\n02 F0 01 06 01 10 16 03 \n");
 
                 Ui.Set(m, "checkBox_Connection_Request", false);
                 Quiet(m);
@@ -96,7 +100,7 @@ namespace DRANOVEL.Tests
                 Thread.Sleep(2500);
                 app.Reader.Type("tag 276 000012345678");
                 WaitLog(m, TAG_HEX);
-                Assert.Equal(TAG_HEX + "\r", Log(m));
+                Assert.Equal(TAG_HEX + "\n", Log(m));
             }
         }
 
@@ -106,13 +110,13 @@ namespace DRANOVEL.Tests
             using (App app = new App())
             {
                 Monitor m = app.Open<Monitor>("menu_Monitor");
-                WaitLog(m, "02 FF F0 09 4B Get Version\r");
+                WaitLog(m, "02 FF F0 09 4B Get Version\n");
                 Quiet(m);
                 Ui.Click(m, "btn_clear");
                 Assert.Equal("", Log(m));
                 app.Reader.Type("tag 276 000012345678");
                 WaitLog(m, TAG_HEX);
-                Assert.Equal(TAG_HEX + "\r", Log(m));
+                Assert.Equal(TAG_HEX + "\n", Log(m));
             }
         }
     }

@@ -40,7 +40,7 @@ namespace DRANOVEL.Tests
         static Monitor Open(App app)
         {
             Monitor m = app.Open<Monitor>("menu_Monitor");
-            WaitLog(m, "Get Version");
+            WaitLog(m, "02 FF F0 09 4B Get Version\n");
             Quiet(m);
             Ui.Click(m, "btn_clear");
             return m;
@@ -109,10 +109,7 @@ namespace DRANOVEL.Tests
         {
             using (App app = new App())
             {
-                Monitor m = app.Open<Monitor>("menu_Monitor");
-                WaitLog(m, "02 FF F0 09 4B Get Version\n");
-                Quiet(m);
-                Ui.Click(m, "btn_clear");
+                Monitor m = Open(app);
                 Assert.Equal("", Log(m));
                 app.Reader.Type("tag 276 000012345678");
                 WaitLog(m, TAG_HEX);

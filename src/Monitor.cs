@@ -136,8 +136,9 @@ namespace DRANOVEL
             {
                 try
                 {
-                    MonitorOutput();
-                    MonitorInput();
+                    // The text box is written by the window's own thread: written from this one,
+                    // Mono breaks it while the window paints.
+                    this.Invoke((MethodInvoker)delegate { MonitorOutput(); MonitorInput(); });
                     
                 }
                 catch
@@ -174,7 +175,7 @@ namespace DRANOVEL
                 {
                     // byt_Array[3] is read as the command byte and named by add_CMD_Info.
                     str = str + add_CMD_Info(byt_Array[3]);
-                    str = str + Convert.ToString('\r');
+                    str = str + Convert.ToString('\n');
                     
                 }
 
@@ -226,7 +227,7 @@ namespace DRANOVEL
                     {
                         if (str != "")
                         {
-                            str = str + Convert.ToString('\r');
+                            str = str + Convert.ToString('\n');
                             richTextBox_Message_Command.AppendText(str);
                             str = "";
                         }

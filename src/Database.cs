@@ -318,7 +318,7 @@ namespace DRANOVEL
                         Tag_Array[DB_Nr - 1, 0] = 0xFF;
                     }
 
-                    for (int i = 0; ((i < DB_TAG_SIZE) && (i < Tag.Length)); i++)
+                    for (int i = 0; ((i < DB_TAG_AND_YEAR_SIZE) && (i < Tag.Length)); i++)
                     {
                         Tag_Array[DB_Nr - 1, i] = Tag[i];
                     }

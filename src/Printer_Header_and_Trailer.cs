@@ -220,12 +220,16 @@ namespace DRANOVEL
             // starts no new transfer.
             this.Thread_run = true;
             Thread.Sleep(100);
-            // This turns off the framework's cross-thread check for the whole process, which lets
-            // this worker write to the text boxes, bar and info box directly.
+            // This turns off the framework's cross-thread check for the whole process. The
+            // transfer and its report still run on the window's thread: a box, the preview or the
+            // bar changed from this thread while the window paints breaks the window under Mono.
             Control.CheckForIllegalCrossThreadCalls = false;
-            int num = this.get_Printer_Header_and_Trailer();
-            this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
-            this.progressBar_Header_and_Trailer.Value = 0;
+            base.Invoke(new MethodInvoker(delegate
+            {
+                int num = this.get_Printer_Header_and_Trailer();
+                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
+                this.progressBar_Header_and_Trailer.Value = 0;
+            }));
             this.Thread_run = false;
         }
 
@@ -518,9 +522,12 @@ namespace DRANOVEL
             this.Thread_run = true;
             Thread.Sleep(100);
             Control.CheckForIllegalCrossThreadCalls = false;
-            int num = this.set_Printer_Header_and_Trailer();
-            this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
-            this.progressBar_Header_and_Trailer.Value = 0;
+            base.Invoke(new MethodInvoker(delegate
+            {
+                int num = this.set_Printer_Header_and_Trailer();
+                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
+                this.progressBar_Header_and_Trailer.Value = 0;
+            }));
             this.Thread_run = false;
         }
 

@@ -637,7 +637,7 @@ namespace DRANOVEL
         /// Runs the progress bar on a background thread. The first loop steps the bar up to 90
         /// times, about 2 ms apart. The second loop waits in 700 ms steps up to time 100. Both
         /// loops stop early once the flag is cleared. The bar then jumps to 100, waits 200 ms and
-        /// resets to 0.
+        /// resets to 0. The bar itself is changed on the window's thread.
         /// </summary>
         private void InfoThread()
         {
@@ -652,7 +652,7 @@ namespace DRANOVEL
                 time++;
 
 
-                this.progressBar_Configuration.PerformStep();
+                MyTools.Invoke(this, this.progressBar_Configuration.PerformStep);
 
 
             }
@@ -663,9 +663,9 @@ namespace DRANOVEL
                 time++;
             }
             while ((this.bool_MyInfoThreadIsRunning ) && (time < 100));
-            this.progressBar_Configuration.Value = (100);
+            MyTools.Invoke(this, delegate { this.progressBar_Configuration.Value = (100); });
             Thread.Sleep(200);
-            this.progressBar_Configuration.Value = (0);
+            MyTools.Invoke(this, delegate { this.progressBar_Configuration.Value = (0); });
             this.bool_MyInfoThreadIsRunning = false;
         }
         /// <summary>

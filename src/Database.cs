@@ -235,7 +235,7 @@ namespace DRANOVEL
                     if (Tag_Array[i, 0] == 0xFF) //Get second time if no Tag answer
                     {
 
-                        progressBar.Value = (100 * i) / amount;
+                        MyTools.Invoke(this, delegate { progressBar.Value = (100 * i) / amount; });
                         byte[] Tag = new byte[0];
                         result = DLE_Protokoll.get_DB_ReadDatasetN((Int16)(i + 1), ref Tag);
                         if (result == (int)ResultTypes.ResultOk)
@@ -252,7 +252,7 @@ namespace DRANOVEL
                         break;
                     }
                 }
-                progressBar.Value = 0;
+                MyTools.Invoke(this, delegate { progressBar.Value = 0; });
 
                 if (result != (int)ResultTypes.ResultOk)
                 {
@@ -261,7 +261,7 @@ namespace DRANOVEL
             }
             if (result == (int)ResultTypes.ResultOk)
             {
-                Refresh_RichtextBox();
+                MyTools.Invoke(this, Refresh_RichtextBox);
             }
             if (result == (int)ResultTypes.ResultOk)
             {
@@ -291,7 +291,7 @@ namespace DRANOVEL
 
             for (int DB_Nr = 1; DB_Nr < (amount + 1); DB_Nr++)   
             {
-                progressBar.Value = (100 * DB_Nr) / amount;
+                MyTools.Invoke(this, delegate { progressBar.Value = (100 * DB_Nr) / amount; });
 
                 if (Block)
                 {
@@ -334,7 +334,7 @@ namespace DRANOVEL
           
                 }
             }
-            progressBar.Value = 0;        
+            MyTools.Invoke(this, delegate { progressBar.Value = 0; });        
             return result;
         }  
         /// <summary>

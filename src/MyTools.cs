@@ -60,6 +60,21 @@ namespace DRANOVEL
 
 			return strReadLine;
 		}
+
+		/// <summary>
+		/// Runs Job on the thread that owns Window and waits for it. Worker threads change controls
+		/// through this: Mono paints a control on the thread that changes it, and two threads
+		/// painting at once break the window. A window already closed is left alone.
+		/// </summary>
+		public static void Invoke(Control Window, MethodInvoker Job)
+		{
+			try
+			{
+				Window.Invoke(Job);
+			}
+			catch (ObjectDisposedException) { }
+			catch (InvalidOperationException) { }
+		}
 		
 		/// <summary>
 		/// Returns the combined path even when creation failed, after any error has been shown in a

@@ -224,12 +224,12 @@ namespace DRANOVEL
             // transfer and its report still run on the window's thread: a box, the preview or the
             // bar changed from this thread while the window paints breaks the window under Mono.
             Control.CheckForIllegalCrossThreadCalls = false;
-            base.Invoke(new MethodInvoker(delegate
+            MyTools.Invoke(this, delegate
             {
                 int num = this.get_Printer_Header_and_Trailer();
                 this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
                 this.progressBar_Header_and_Trailer.Value = 0;
-            }));
+            });
             this.Thread_run = false;
         }
 
@@ -522,12 +522,12 @@ namespace DRANOVEL
             this.Thread_run = true;
             Thread.Sleep(100);
             Control.CheckForIllegalCrossThreadCalls = false;
-            base.Invoke(new MethodInvoker(delegate
+            MyTools.Invoke(this, delegate
             {
                 int num = this.set_Printer_Header_and_Trailer();
                 this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
                 this.progressBar_Header_and_Trailer.Value = 0;
-            }));
+            });
             this.Thread_run = false;
         }
 

@@ -293,7 +293,7 @@ namespace DRANOVEL
                 for (int Fnum = 0; Fnum < lng_Files.Length; Fnum++)
                 {
                     strTemp = vorhandeneDateien[Fnum];
-                    strTemp = strTemp.Remove(0, strTemp.LastIndexOf('\\') + 1);
+                    strTemp = Path.GetFileName(strTemp);
                     if (strTemp.Contains(tempLanguagePath))
 
                     {
@@ -484,7 +484,7 @@ namespace DRANOVEL
                 for (int Fnum = 0; Fnum < lng_Files.Length; Fnum++)
                 {
                     strFilename = lng_Files[Fnum];
-                    strFilename = strFilename.Remove(0, strFilename.LastIndexOf('\\') + 1);
+                    strFilename = Path.GetFileName(strFilename);
                     if (strFilename.Contains(".lng"))
                     {
                         // Cuts four characters from the last dot, which removes ".lng" when it is

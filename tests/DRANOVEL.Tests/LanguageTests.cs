@@ -61,14 +61,14 @@ namespace DRANOVEL.Tests
         }
 
         /// <summary>
-        /// Chooses the language listed under that file name.
+        /// Chooses the language listed under that file name (without .lng).
         /// </summary>
         static void Choose(Language l, string name)
         {
             Ui.Do(() =>
             {
                 ComboBox box = Ui.Control<ComboBox>(l, "comboBox_Language");
-                box.SelectedItem = box.Items.Cast<string>().Single(i => Path.GetFileName(i) == name);
+                box.SelectedItem = box.Items.Cast<string>().Single(i => i == name);
             });
         }
 

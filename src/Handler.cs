@@ -24,6 +24,7 @@ namespace DRANOVEL
         const int MAX_ENTRY = 600;
 
         private static SerialPort port = null;
+        private static Thread receive_Thread = null;
         private static readonly List<byte[]> Answers = new List<byte[]>();
         private static readonly Log Command_Log = new Log();
         private static readonly Log Answer_Log = new Log();
@@ -67,9 +68,9 @@ namespace DRANOVEL
                 p.DiscardInBuffer();
                 port = p;
 
-                Thread t = new Thread(Receive_Thread);
-                t.IsBackground = true;
-                t.Start(p);
+                receive_Thread = new Thread(Receive_Thread);
+                receive_Thread.IsBackground = true;
+                receive_Thread.Start(p);
                 return (int)ResultTypes.ResultOk;
             }
             catch
@@ -83,6 +84,10 @@ namespace DRANOVEL
             SerialPort p = port;
             port = null;
             IsConnectionOk = false;
+            // The receive thread leaves within its read timeout. The port is closed after that,
+            // so the thread never reads from a handle that the next port has taken over.
+            if (receive_Thread != null) receive_Thread.Join();
+            receive_Thread = null;
             if (p != null)
             {
                 try { p.Close(); }

@@ -91,7 +91,9 @@ namespace DRANOVEL.Tests
         }
 
         /// <summary>
-        /// Closes every window, the main window last, as on leaving the program.
+        /// Closes every window, the main window last, as on leaving the program. The closed
+        /// windows' fonts are then finalized while this thread waits: libgdiplus breaks when a
+        /// font is freed on the finalizer thread while the windows' thread uses fonts.
         /// </summary>
         public static void CloseAll()
         {
@@ -100,6 +102,9 @@ namespace DRANOVEL.Tests
                 List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f != pump).ToList();
                 foreach (Form f in open.Where(f => !(f is Form1))) f.Close();
                 foreach (Form f in open.OfType<Form1>()) f.Close();
+                foreach (Form f in open) f.Dispose();
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             });
         }
 

@@ -138,7 +138,7 @@ namespace DRANOVEL
                 {
                     // The text box is written by the window's own thread: written from this one,
                     // Mono breaks it while the window paints.
-                    this.Invoke((MethodInvoker)delegate { MonitorOutput(); MonitorInput(); });
+                    MyTools.Invoke(this, delegate { MonitorOutput(); MonitorInput(); });
                     
                 }
                 catch

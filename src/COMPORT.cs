@@ -442,13 +442,12 @@ namespace DRANOVEL
 
                 //* extract port name 
                 int erg = tmp.IndexOf("COM");
-                // Everything before "COM" is dropped. Then the last character is removed to strip
-                // the closing bracket, for example "USB Serial (COM3)" becomes "COM3". A bare name
-                // such as "COM3", returned when no friendly name is found, loses its last
-                // character and becomes "COM".
+                // Everything before "COM" is dropped. Then a closing bracket at the end is
+                // removed, for example "USB Serial (COM3)" becomes "COM3". A bare name such as
+                // "COM3", returned when no friendly name is found, stays as it is.
                 tmp = tmp.Remove(0, erg);
                 int tmpLen = tmp.Length;
-                strPortName = tmp.Remove(tmpLen - 1);
+                strPortName = tmp.EndsWith(")") ? tmp.Remove(tmpLen - 1) : tmp;
             }
             catch
             {
@@ -466,8 +465,8 @@ namespace DRANOVEL
 
         private void btn_OK_Click(object sender, System.EventArgs e)
         {
-            // save settings and close form
-            Form1.config.PortName = strPortName;
+            // save settings and close form; without a port chosen the saved port stays
+            if (strPortName != null) Form1.config.PortName = strPortName;
             Form1.config.BaudRate = intBaudRate;
             // The new settings are already in config before the reconnect, so Connect is expected
             // to read them from there.
@@ -609,6 +608,7 @@ namespace DRANOVEL
                                     object FriendlyName = Microsoft.Win32.Registry.GetValue("HKEY_LOCAL_MACHINE\\" + path4, "FriendlyName", null);
                                     if (FriendlyName == null) continue;
                                     if (!(FriendlyName.ToString().Contains("(" + PortName + ")"))) continue;
+                                    RegProfileKey4.Close(); RegProfileKey3.Close(); RegProfileKey2.Close(); regProfileKey.Close();
                                     return FriendlyName.ToString();
                                 }
                                 catch
@@ -619,8 +619,11 @@ namespace DRANOVEL
                         }
                         RegProfileKey4.Close();
                     }
+                    RegProfileKey3.Close();
                 }
+                RegProfileKey2.Close();
             }
+            regProfileKey.Close();
             // If no device entry matches, the bare port name is shown, which the
             // SelectedIndexChanged parsing then handles as noted there.
             return PortName;

@@ -91,6 +91,28 @@ namespace DRANOVEL.Tests
         }
 
         [Fact]
+        public void OK_without_a_choice_keeps_the_saved_port_and_a_bare_port_name_stays_whole()
+        {
+            using (App app = new App())
+            {
+                Comport c = Open(app, 9600);
+                ClickOK(app, c);
+                Assert.Equal(app.Reader.Link, Form1.config.PortName);
+                Connected(app, app.Reader.Link);
+
+                // A port without a friendly name is listed by its bare name.
+                c = Open(app, 9600);
+                Ui.Do(() =>
+                {
+                    ComboBox box = Ui.Control<ComboBox>(c, "comboBox_Comport");
+                    box.SelectedIndex = box.Items.Add("COM3");
+                });
+                ClickOK(app, c);
+                Assert.Equal("COM3", Form1.config.PortName);
+            }
+        }
+
+        [Fact]
         public void Cancel_keeps_the_settings_and_the_connection()
         {
             using (App app = new App())

@@ -36,7 +36,7 @@ namespace DRANOVEL
 
         public ushort calc(ref byte[] pBuffer, int numBytes)
         {
-            // A buffer shorter than numBytes returns 0, which isOk reads as a valid checksum.
+            // A buffer shorter than numBytes returns 0; isOk checks the length itself.
             if(pBuffer.Length < numBytes ) return 0;
 
             init();
@@ -51,8 +51,8 @@ namespace DRANOVEL
         public bool isOk(ref byte[] pBuffer, int numBytes)
         {
             // Running calc over data followed by its own transmitted CRC gives 0 when the frame is
-            // intact.
-            return ((calc(ref pBuffer, numBytes) == 0) ? true : false);
+            // intact. A buffer shorter than numBytes is not intact.
+            return (((pBuffer.Length >= numBytes) && (calc(ref pBuffer, numBytes) == 0)) ? true : false);
         }
 
         private byte bytCrcHigh = 0;

@@ -102,12 +102,12 @@ namespace DRANOVEL
         }
 
         /// <summary>
-        /// A buffer that ends with its own CRC byte checksums to zero. A range rejected by calc
-        /// also returns 0, so it reads as ok.
+        /// A buffer that ends with its own CRC byte checksums to zero. A buffer shorter than
+        /// numBytes, a range that calc rejects with 0, is not ok.
         /// </summary>
         public Boolean isOk(ref byte[] pBuffer, int numBytes)
         {
-            return (calc(ref pBuffer, numBytes) == 0);
+            return ((numBytes <= pBuffer.Length) && (calc(ref pBuffer, numBytes) == 0));
         }
         
     }

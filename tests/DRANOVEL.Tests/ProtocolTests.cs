@@ -67,5 +67,17 @@ namespace DRANOVEL.Tests
                 Assert.EndsWith("failed: Connection not available", Get_Serial(window));
             }
         }
+
+        [Fact]
+        public void A_checksum_over_more_bytes_than_the_buffer_holds_is_not_ok()
+        {
+            byte[] frame = { 0x02, 0xF0, 0x30, 0x06, 0x10, 0x00 };
+            frame[5] = new CRC8().calc(ref frame, 5);
+            Assert.True(new CRC8().isOk(ref frame, 6));
+            Assert.False(new CRC8().isOk(ref frame, 7));
+            byte[] zeros = new byte[4];
+            Assert.True(new CRC16().isOk(ref zeros, 4));
+            Assert.False(new CRC16().isOk(ref zeros, 5));
+        }
     }
 }

@@ -11,11 +11,12 @@ namespace DRANOVEL
 		{
 			string strAdress =strPath + "\\" + strFile;
 
+			StreamWriter SW = null;
 			try
 			{
 				// StreamWriter overwrites any existing file. Every exception, including a null
-				// array, is reported only as false.
-				StreamWriter SW = new StreamWriter(strAdress);
+				// array, is reported only as false, and the file is closed.
+				SW = new StreamWriter(strAdress);
 
 				for(int i = 0; i< strConfig.Length; i++)
 				{
@@ -27,6 +28,7 @@ namespace DRANOVEL
 			}
 			catch
 			{
+				if(SW != null) SW.Close();
 				return false;
 			}
 		}
@@ -730,15 +732,15 @@ namespace DRANOVEL
 		/// <summary>
 		/// Returns true when str1 should stay before str2. The comparison ignores case by
 		/// upper-casing both strings, and a null sorts after any non-null value. When one string is
-		/// a prefix of the other, the shorter one comes first. Equal strings return false, so
-		/// sort_strings swaps equal neighbours but never steps back past them.
+		/// a prefix of the other, the shorter one comes first. Equal strings return true, so
+		/// sort_strings leaves equal neighbours where they are.
 		/// </summary>
 		private static bool cmp_strings_ABC(string str1, string str2)
 		{
 			int i;
 			int l;
-			byte[] string1;
-			byte[] string2;
+			char[] string1;
+			char[] string2;
 
 			// Checking str2 first means that when both are null the result is true, so two nulls
 			// are never swapped.
@@ -746,8 +748,9 @@ namespace DRANOVEL
 			if(str1 == null) return false;
 			
 
-			string1 = Convert_String_to_byteArray(str1.ToUpper());
-			string2 = Convert_String_to_byteArray(str2.ToUpper());
+			// Compared as characters, so text above code 255 sorts too.
+			string1 = str1.ToUpper().ToCharArray();
+			string2 = str2.ToUpper().ToCharArray();
 
 			if(string1.Length > string2.Length)
 				l  = string2.Length;
@@ -761,7 +764,7 @@ namespace DRANOVEL
 					return true;
 				return false;
 			}
-			if(str1.Length < str2.Length)
+			if(str1.Length <= str2.Length)
 				return true;
 			return false;
 		}
@@ -793,15 +796,15 @@ namespace DRANOVEL
 		public static double calc_Average(int[] intData, int start, int stop)
 		{
 			if(start >= intData.Length) return 0;
-			if(stop >= intData.Length) return 0;
+			if(stop > intData.Length) return 0;
 
 			if(stop < start) return 0;
 
 
 			double dbldeviation = 0;
 
-			// stop is exclusive, unlike the checks above, which reject stop == Length. start ==
-			// stop divides 0 by 0 and returns NaN.
+			// stop is exclusive, so stop == Length takes the array up to its end. start == stop
+			// divides 0 by 0 and returns NaN.
 			for(int i = start; i<stop; i++)
 			{
 				dbldeviation += intData[i];
@@ -909,9 +912,9 @@ namespace DRANOVEL
 		public static int Array_find_MIN(ref int[] aData, int Start, int End)
 		{
 			if(aData == null)			return 0;
-			// The checks allow Start == Length, and at that value aData[Start] throws. End is
+			// Start must index an element, so Start == Length returns 0 as well. End is
 			// exclusive.
-			if(aData.Length < Start)	return 0;
+			if(aData.Length <= Start)	return 0;
 			if(aData.Length < End)		return 0;
 
 			int i;
@@ -944,7 +947,7 @@ namespace DRANOVEL
 		public static int Array_find_MAX(ref int[] aData, int Start, int End)
 		{
 			if(aData == null)			return 0;
-			if(aData.Length < Start)	return 0;
+			if(aData.Length <= Start)	return 0;
 			if(aData.Length < End)		return 0;
 
 			int i;

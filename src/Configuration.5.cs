@@ -627,7 +627,9 @@ namespace DRANOVEL
         {
             this.txt_Info_Box.Text = m_form1.get_LNG_String(2, "Info") + ": " + Info_String;
 
-
+            // The flag is set before the thread starts, so a caller that clears it at once is
+            // not overwritten and the animation stops.
+            this.bool_MyInfoThreadIsRunning = true;
             Thread InfoThread = new Thread(new ThreadStart(this.InfoThread));
             InfoThread.IsBackground = true;
             InfoThread.Start();
@@ -642,9 +644,6 @@ namespace DRANOVEL
         private void InfoThread()
         {
 
-            // The flag is set here on the new thread. A caller that clears the flag before this
-            // line runs gets overwritten, and the animation then runs its full length.
-            this.bool_MyInfoThreadIsRunning = true;
             int time = 0;
             do
             {
@@ -670,8 +669,7 @@ namespace DRANOVEL
         }
         /// <summary>
         /// Maps a protocol error code to a localized suffix. 0 means success and any unknown code
-        /// maps to a plain "failed". Codes 1011 and 1012 share text id 2123, so both show the same
-        /// localized string whenever a translation exists.
+        /// maps to a plain "failed". Code 1011 shows text id 2123, code 1012 text id 25.
         /// </summary>
         public string Error(int error)
         {
@@ -706,7 +704,7 @@ namespace DRANOVEL
                     }
                 case 1012:
                     {
-                        massage = ": " + m_form1.get_LNG_String(4, "failed") + ": " + m_form1.get_LNG_String(2123, "CMD error");
+                        massage = ": " + m_form1.get_LNG_String(4, "failed") + ": " + m_form1.get_LNG_String(25, "CMD error");
                         break;
                     }
 
@@ -976,11 +974,12 @@ namespace DRANOVEL
             openFileDialog1.Filter = "EVRANO Demo Data (*.evrano)|*.evrano|Alle Dateien (*.*)|*.*";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
+                StreamReader objReader = null;
                 try
                 {
                     Form1.config.FilePathDemoData = Path.GetDirectoryName(openFileDialog1.FileName);
                     StartInfoThread(m_form1.get_LNG_String(2006, "Load settings from file"));
-                    StreamReader objReader = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.UTF8);
+                    objReader = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.UTF8);
 
                     string sLine = "";
                     sLine = objReader.ReadLine();
@@ -1036,6 +1035,7 @@ namespace DRANOVEL
                 }
                 catch
                 {
+                    if (objReader != null) objReader.Close();
                     MessageBox.Show("File is corupptet");
                     this.txt_Info_Box.Text += " File is corrupted";
                 }

@@ -1137,10 +1137,10 @@ namespace DRANOVEL
                 Time_ms = 90;
             }
 
-            // The 70d forces a double division. If Reads is 0, the division gives Infinity or NaN,
-            // and the clamps below do not catch NaN.
+            // The 70d forces a double division. If Reads is 0, the division gives Infinity or NaN
+            // (no pause either), and the first clamp below takes NaN as 0 too.
             FastSlow = 1 - (Break / (Reads * 70d));
-            if (FastSlow < 0)
+            if ((FastSlow < 0) || double.IsNaN(FastSlow))
             {
                 FastSlow = 0;
             }

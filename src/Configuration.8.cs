@@ -659,8 +659,8 @@ namespace DRANOVEL
         {
             Graphics G = e.Graphics;
 
-            G.DrawRectangle(new Pen(System.Drawing.Color.Black), 1, 1, 401, 18);
-            G.DrawRectangle(new Pen(Color.Black), 402, 1, 101, 18);
+            G.DrawRectangle(Pens.Black, 1, 1, 401, 18);
+            G.DrawRectangle(Pens.Black, 402, 1, 101, 18);
 
             // Same width formula as set_Printer_Custom. The gauge and the send check must use one
             // formula, or the preview would disagree with what gets refused.
@@ -669,12 +669,12 @@ namespace DRANOVEL
             // The green bar is clamped to the 400-unit printable box. The red box shows up to 100
             // units of overflow; anything beyond that is not drawn any longer.
             if (strLength > 400) width = 400;
-            G.FillRectangle(new SolidBrush(Color.Green), 2, 2, width, 17);
+            G.FillRectangle(Brushes.Green, 2, 2, width, 17);
             if (strLength > 400)
             {
                 int redLength = strLength - 400;
                 if (redLength > 100) redLength = 100;
-                G.FillRectangle(new SolidBrush(Color.Red), 403, 2, redLength, 17);
+                G.FillRectangle(Brushes.Red, 403, 2, redLength, 17);
             }
         }
 
@@ -841,19 +841,20 @@ namespace DRANOVEL
         private int set_RTC_Sync()
         {
             byte[] data = new byte[7];
-            // Each DateTime.Now call reads the clock again, so the fields can straddle a second or
-            // midnight boundary. The values are converted to BCD in the order seconds, minutes,
-            // hours, weekday, day, month, year.
-            data[0] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.Second);
-            data[1] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.Minute);
-            data[2] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.Hour);
+            // The clock is read once, so the fields cannot straddle a second or midnight
+            // boundary. The values are converted to BCD in the order seconds, minutes, hours,
+            // weekday, day, month, year.
+            DateTime Now = DateTime.Now;
+            data[0] = MyTools.Convert_Byte_to_BCD((byte)Now.Second);
+            data[1] = MyTools.Convert_Byte_to_BCD((byte)Now.Minute);
+            data[2] = MyTools.Convert_Byte_to_BCD((byte)Now.Hour);
             // DayOfWeek counts Sunday as 0 through Saturday as 6.
-            data[3] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.DayOfWeek);
-            data[4] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.Day);
-            data[5] = MyTools.Convert_Byte_to_BCD((byte)DateTime.Now.Month);
+            data[3] = MyTools.Convert_Byte_to_BCD((byte)Now.DayOfWeek);
+            data[4] = MyTools.Convert_Byte_to_BCD((byte)Now.Day);
+            data[5] = MyTools.Convert_Byte_to_BCD((byte)Now.Month);
             // Only two year digits are stored, counted from 2000. Example: 2024 becomes 24, which
             // is BCD 0x24.
-            data[6] = MyTools.Convert_Byte_to_BCD((byte)(DateTime.Now.Year - 2000));
+            data[6] = MyTools.Convert_Byte_to_BCD((byte)(Now.Year - 2000));
             // The boxes show the exact values that are sent, not a fresh clock reading.
             txt_RTC_Seconds.Text = MyTools.Convert_BCD_to_String(data[0]);
             txt_RTC_Minutes.Text = MyTools.Convert_BCD_to_String(data[1]);

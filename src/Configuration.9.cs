@@ -14,9 +14,9 @@ namespace DRANOVEL
 
 		/// <summary>
 		/// Reads the seven clock fields (seconds, minutes, hours, day of week, day, month,
-		/// two-digit year), checks each against its upper bound and sends them BCD-encoded. Returns
-		/// the accumulated count of out-of-range fields, or the protocol result when all are in
-		/// range.
+		/// two-digit year), checks each against its bounds and sends them BCD-encoded. Returns
+		/// the accumulated count of out-of-range fields (1 more when a field is no number), or the
+		/// protocol result when all are in range.
 		/// </summary>
 		private int set_RTC()
 		{
@@ -25,7 +25,7 @@ namespace DRANOVEL
 			try
 			{
 				i[0] = System.Convert.ToByte(txt_RTC_Seconds.Text);
-				// Only upper bounds are checked. Zero passes for day of week, day and month.
+				// Zero passes for day of week, which counts Sunday as 0, but not for day and month.
 				if (i[0] > 59) { MessageBox.Show("Error: Seconds"); error++;}
 				i[1] = System.Convert.ToByte(txt_RTC_Minutes.Text);
 				if (i[1] > 59) { MessageBox.Show("Error: Minutes"); error++;}
@@ -34,9 +34,9 @@ namespace DRANOVEL
 				i[3] = System.Convert.ToByte(txt_RTC_Day_of_week.Text);
 				if (i[3] > 7) { MessageBox.Show("Error: Day_of_week"); error++;}
 				i[4] = System.Convert.ToByte(txt_RTC_Day.Text);
-				if (i[4] > 31) { MessageBox.Show("Error: Day"); error++;}
+				if ((i[4] < 1) || (i[4] > 31)) { MessageBox.Show("Error: Day"); error++;}
 				i[5] = System.Convert.ToByte(txt_RTC_Month.Text);
-				if (i[5] > 12) { MessageBox.Show("Error: Month"); error++;}
+				if ((i[5] < 1) || (i[5] > 12)) { MessageBox.Show("Error: Month"); error++;}
 				i[6] = System.Convert.ToByte(txt_RTC_Year.Text);
 				if (i[6] > 99) { MessageBox.Show("Error: Year"); error++;}
 				// Nothing is sent while any field is out of range, and every bad field gets its
@@ -51,7 +51,7 @@ namespace DRANOVEL
 				}
 			}
 			catch
-			{ MessageBox.Show("Error: Format"); }
+			{ MessageBox.Show("Error: Format"); error++; }
 			return error;
 		}
 
@@ -171,18 +171,20 @@ namespace DRANOVEL
 		{
 			try
 			{
-				// Convert.ToInt16 throws on input outside -32768..32767. The empty catch then
-				// leaves the address box unchanged without any message.
+				// Convert.ToInt16 throws on input outside -32768..32767. The catch then shows the
+				// error and leaves the address box unchanged.
 				short i = Convert.ToInt16(txt_Intern_Epprom_Set_Address.Text);
 				byte n = MyTools.Convert_HEX_to_BYTE(txt_Intern_EEPROM_Write_Value.Text);
-				// The write result is ignored, and the address advances even if the write failed.
+				// A failed write is shown, and the address stays on the cell that failed.
 				int error = DLE_Protokoll.set_Intern_EEPROM(i, n);
+				if (error != 0) { MessageBox.Show("Write" + Error(error)); return; }
 				// checked makes 32767 + 1 throw instead of wrapping to -32768, so the address box
 				// stops at 32767.
 				i = checked((short)(i + 1));
 				txt_Intern_Epprom_Set_Address.Text = Convert.ToString(i);
 			}
-			catch { }
+			catch(Exception ex)
+			{ MessageBox.Show(ex.ToString()); }
 		}
 
 		private void btn_get_Intern_EEPROM_Click(object sender, EventArgs e)
@@ -192,6 +194,7 @@ namespace DRANOVEL
 				byte[] i = new byte[100];
 				short n = Convert.ToInt16(txt_Intern_Epprom_Get_Address.Text);
 				int error = DLE_Protokoll.get_Intern_EEPROM(n, ref i);
+				if (error != 0) { MessageBox.Show("Read" + Error(error)); return; }
 				string str = "";
 				lab_Intern_EEPROM_Read_Value.Text = "Read " + Convert.ToString(n) + ":";
 				lab_Intern_EEPROM_Read_Value.Invalidate();

@@ -433,6 +433,19 @@ namespace DRANOVEL.Tests
         }
 
         [Fact]
+        public void Permanent_read_of_no_reads_and_no_pause_is_read_back()
+        {
+            using (App app = new App())
+            {
+                Configuration a = Open(app);
+                Put(a, "checkBox_Permanent_Read_Advaced", true, "txt_Permanent_Read_Advaced_Reads", "0", "txt_Permanent_Read_Advaced_Break", "0");
+                Ok(a, "btn_set_Permanent_Read");
+                Ok(a, "btn_get_Permanent_Read");
+                Assert.Equal("txt_Permanent_Read_Advaced_Reads=0 trackBar_Permanent_read=0", State(a, "txt_Permanent_Read_Advaced_Reads", "trackBar_Permanent_read"));
+            }
+        }
+
+        [Fact]
         public void Clock_set_by_hand_checked_and_synchronised_with_the_PC()
         {
             using (App app = new App())

@@ -462,9 +462,7 @@ namespace DRANOVEL
                     }
                     if (IsTag == 2)  //No Tag
                     {
-                        // This text has no line break, so the next record continues on the same
-                        // line.
-                        richTextBox_Datasets.AppendText(m_form1.get_LNG_String(1522, "No Tag"));
+                        richTextBox_Datasets.AppendText(m_form1.get_LNG_String(1522, "No Tag") + Newline);
                     }
                     if (IsTag == 5) 
                     {
@@ -476,7 +474,7 @@ namespace DRANOVEL
             }
             catch
             {
-                                      
+                richTextBox_Datasets.AppendText(m_form1.get_LNG_String(21, "Error"));
             }
         }
 
@@ -550,7 +548,10 @@ namespace DRANOVEL
                     if (dialogResult == DialogResult.Yes)
                     {
                         int result = DLE_Protokoll.set_DB_ClearData();
-
+                        if (result != (int)ResultTypes.ResultOk)
+                        {
+                            MessageBox.Show(m_form1.get_LNG_String(20, "Connection error"));
+                        }
                     }
                 }
             }
@@ -718,9 +719,9 @@ namespace DRANOVEL
         /////////////////////////////////////////to file
         private int Save_Tag_Array_to_File(string SaveFile)
         {
-            // Only 16 bytes are copied, so files always carry the current year, not the stored
-            // year byte.
-            byte[] Tag = new byte[DB_TAG_SIZE];
+            // All 17 bytes are copied, so files carry the stored year when present, as the list
+            // shows it.
+            byte[] Tag = new byte[DB_TAG_AND_YEAR_SIZE];
             Int32 result = 0; 
             Int32 Seperation_Nr = 1;
             int Loop_Nr = 0;
@@ -755,7 +756,7 @@ namespace DRANOVEL
                 {
                     if (result == (int)ResultTypes.ResultOk)
                     {
-                        for (Int32 pos = 0; pos < DB_TAG_SIZE; pos++)
+                        for (Int32 pos = 0; pos < DB_TAG_AND_YEAR_SIZE; pos++)
                         {
                             Tag[pos] = Tag_Array[i, pos];
                         }

@@ -195,7 +195,7 @@ namespace DRANOVEL.Tests
         }
 
         [Fact]
-        public void With_transmit_year_on_the_stored_year_is_shown()
+        public void With_transmit_year_on_the_stored_year_is_shown_and_saved()
         {
             using (App app = new App(Datasets))
             {
@@ -204,8 +204,9 @@ namespace DRANOVEL.Tests
                 Ui.Click(config, "btn_set_Transmit_Year");
                 Database d = Open(app);
                 Assert.Equal("05.03.21", Dataset(d, 1)[3]);
-                ClickFile(d, "btn_get_all", null);
+                ClickFile(d, "btn_get_all", "year.txt");
                 WaitEqual(Listed("Group", "21"), () => List(d));
+                WaitEqual(Saved(Year("21", Grouped("Group"))), () => Read("year.txt"));
             }
         }
 

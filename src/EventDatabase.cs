@@ -145,8 +145,8 @@ namespace DRANOVEL
 			bool_MyEventThreadIsRunning = true;
 			byte[] read_Data = new byte[50];
 
-			// Turns off the cross-thread check process-wide, so this thread can write the text
-			// boxes directly.
+			// Turns off the cross-thread check process-wide. The text boxes are still written on
+			// the window's thread, so a user's edit there and a new ID never collide.
 			Control.CheckForIllegalCrossThreadCalls = false;
 
 			while (true)           // wait for thread termination
@@ -158,11 +158,14 @@ namespace DRANOVEL
 					if (m_form1.new_ID != alt_ID) // id changed
 					{
 						alt_ID = m_form1.new_ID;
-						txt_Transponder_ID.Text = m_form1.txt_Received_Tag_ID.Text;
-						// A received ID containing "x" is not taken over; the ID box is cleared
-						// instead.
-						if (txt_Transponder_ID.Text.Contains("x")) txt_Transponder_ID.Text = "";
-						txt_Event.Text = "";
+						MyTools.Invoke(this, delegate
+						{
+							txt_Transponder_ID.Text = m_form1.txt_Received_Tag_ID.Text;
+							// A received ID containing "x" is not taken over; the ID box is cleared
+							// instead.
+							if (txt_Transponder_ID.Text.Contains("x")) txt_Transponder_ID.Text = "";
+							txt_Event.Text = "";
+						});
 					}
 				}
 				catch
@@ -182,10 +185,14 @@ namespace DRANOVEL
 			long number = 0;
 			try
 			{
-				// A non-numeric ID leaves number at 0, and that value is still sent.
+				// A non-numeric ID is reported and nothing is sent.
 				number = Convert.ToInt64(txt_Transponder_ID.Text);
 			}
-			catch { }
+			catch
+			{
+				MessageBox.Show(m_form1.get_LNG_String(21, "Error") + " " + m_form1.get_LNG_String(1602, "ID"));
+				return;
+			}
 			int written = DLE_Protokoll.show_Tag_Event(number, txt_Event.Text);
 		}
 
@@ -252,9 +259,9 @@ namespace DRANOVEL
 						for (; j < listBox_Events.Items.Count; j++)
 						{
 							string temp = listBox_Events.Items[j].ToString();
-							// Contains also matches an ID that appears inside another item's event
+							// Only the ID at the start of an item counts, not digits in its event
 							// text.
-							if (temp.Contains(txt_Transponder_ID.Text))
+							if (temp.StartsWith(txt_Transponder_ID.Text))
 							{
 								exists = true;
 								break;
@@ -278,7 +285,7 @@ namespace DRANOVEL
 									for (j = 0; j < listBox_Events.Items.Count; j++)
 									{
 										string temp_string = listBox_Events.Items[j].ToString();
-										if (temp_string.Contains(txt_Transponder_ID.Text))
+										if (temp_string.StartsWith(txt_Transponder_ID.Text))
 										{
 											// Removing and re-adding moves the entry to the end of
 											// the list.

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,8 +51,12 @@ namespace DRANOVEL.Tests
             using (App app = new App())
             {
                 EventDatabase ed = app.Open<EventDatabase>("menu_EventDatabase");
+                int window = Ui.Get(() => Thread.CurrentThread.ManagedThreadId);
+                bool beside = false;
+                Ui.Do(() => Ui.Control<Control>(ed, "txt_Transponder_ID").TextChanged += (s, e) => beside |= Thread.CurrentThread.ManagedThreadId != window);
                 ReadTag(app, ed, "000012345678");
                 Assert.Equal("", Ui.Text(ed, "txt_Event"));
+                Assert.False(beside, "the ID box was written beside the window's thread");
 
                 // A tag the main window cannot decode (its text has "x", here in an output
                 // format other than ASCII, as the Configuration window reports it) is not taken over.

@@ -28,6 +28,7 @@ namespace DRANOVEL
         private ProgressBar progressBar_Header_and_Trailer;
         private RichTextBox richTextBox_Example;
         private bool Thread_run = false;
+        private bool bool_new_example_running = false;
         private TextBox txt_Info_Box;
         private TextBox txt_str_0;
         private TextBox txt_str_1;
@@ -80,6 +81,8 @@ namespace DRANOVEL
             this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(6, "get") + ": " + this.m_form1.get_LNG_String(0x9da, "Printer and Header");
             if (!this.Thread_run)
             {
+                // Set here already, so a second click before the worker runs starts none.
+                this.Thread_run = true;
                 new Thread(new ThreadStart(this.get_Printer_Header_and_Trailer_Thread)) { IsBackground = true }.Start();
             }
         }
@@ -95,12 +98,13 @@ namespace DRANOVEL
                 // The folder is stored before reading, so it is remembered even when the file is
                 // rejected.
                 Form1.config.FilePathPrinterHeaderTrailer = Path.GetDirectoryName(dialog.FileName);
+                StreamReader reader = null;
                 try
                 {
                     // The file layout is a marker line, one further line that is read and ignored,
                     // then eight text lines. Lines missing at the end come back as null and leave
                     // those boxes empty.
-                    StreamReader reader = new StreamReader(dialog.FileName, Encoding.UTF8);
+                    reader = new StreamReader(dialog.FileName, Encoding.UTF8);
                     string str = reader.ReadLine();
                     string str2 = reader.ReadLine();
                     // An empty file gives a null first line, so the comparison throws and the
@@ -120,6 +124,7 @@ namespace DRANOVEL
                         this.txt_str_5.Text = strArray[5];
                         this.txt_str_6.Text = strArray[6];
                         this.txt_str_7.Text = strArray[7];
+                        this.txt_Info_Box.Text = "Info: file loaded";
                     }
                     else
                     {
@@ -130,11 +135,11 @@ namespace DRANOVEL
                 }
                 catch
                 {
+                    if (reader != null) reader.Close();
                     MessageBox.Show("File is corupptet");
                     this.txt_Info_Box.Text = this.txt_Info_Box.Text + " File is corrupted";
                 }
             }
-            this.txt_Info_Box.Text = "Info: file loaded";
         }
 
         /// <summary>
@@ -167,8 +172,8 @@ namespace DRANOVEL
                 writer.WriteLine(MyTools.string_cut(this.txt_str_6.Text, 0x20));
                 writer.WriteLine(MyTools.string_cut(this.txt_str_7.Text, 0x20));
                 writer.Close();
+                this.txt_Info_Box.Text = "Info: file saved";
             }
-            this.txt_Info_Box.Text = "Info: file saved";
         }
 
         private void btn_set_Printer_Header_and_Trailer_Click(object sender, EventArgs e)
@@ -176,6 +181,7 @@ namespace DRANOVEL
             this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(7, "set") + ": " + this.m_form1.get_LNG_String(0x9da, "Printer and Header");
             if (!this.Thread_run)
             {
+                this.Thread_run = true;
                 new Thread(new ThreadStart(this.set_Printer_Header_and_Trailer_Thread)) { IsBackground = true }.Start();
             }
         }
@@ -391,13 +397,14 @@ namespace DRANOVEL
         /// </summary>
         private void new_example()
         {
+            // A box cut below calls this again through TextChanged; that call returns at once and
+            // this one goes on with the cut text, so the preview holds each line once.
+            if (this.bool_new_example_running) return;
+            this.bool_new_example_running = true;
             this.richTextBox_Example.Clear();
             bool flag = false;
             if (this.txt_str_0.Text != "")
             {
-                // The result is written back to the box, which raises TextChanged and calls this
-                // method again. The nesting ends once the text no longer changes, because an
-                // unchanged value raises no event.
                 this.txt_str_0.Text = MyTools.string_cut(this.txt_str_0.Text, 0x20);
                 this.richTextBox_Example.AppendText(this.txt_str_0.Text);
                 this.richTextBox_Example.AppendText("\n");
@@ -476,6 +483,7 @@ namespace DRANOVEL
                 this.richTextBox_Example.AppendText(this.txt_str_7.Text);
                 this.richTextBox_Example.AppendText("\n");
             }
+            this.bool_new_example_running = false;
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace DRANOVEL.Tests
@@ -50,6 +51,7 @@ namespace DRANOVEL.Tests
                 Fill(p, Lines);
                 Ui.SetText(p, "txt_str_1", new string('x', 40));
                 Assert.Equal(new string('x', 32), Ui.Text(p, "txt_str_1"));
+                Assert.Single(Ui.Get(() => Ui.Control<RichTextBox>(p, "richTextBox_Example").Lines), l => l == new string('x', 32));
                 Assert.EndsWith(": success", Transfer(p, "btn_set_Printer_Header_and_Trailer"));
                 string[] sent = Boxes(p);
                 Ui.Do(() => p.Close());

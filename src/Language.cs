@@ -270,10 +270,11 @@ namespace DRANOVEL
         /// </summary>
         private Int32 Read_Language_File(ref int intLngVersion, ref byte bytLngCode, ref string[] strLngArray, ref int intLngAmount)
         {
-            // Returns 0 on success, 1 when a line cannot be read, and 1000 plus the string index
-            // for a bad string; both early returns for a missing end marker or too many strings
-            // return the count instead.
+            // Returns 0 on success, 1 when a line cannot be read or the file is corrupted, and
+            // 1000 plus the string index for a bad string; a missing end marker returns 1 and too
+            // many strings return the count instead.
             Int32 iError = 0;
+            StreamReader lngStreamReader = null;
 
             try
             {
@@ -288,13 +289,13 @@ namespace DRANOVEL
                 }
                 string[] vorhandeneDateien = Directory.GetFiles(EvranoLanguageDirectory);
 
-                // Walks the fixed length of the file list kept by the list refresh, so it assumes
-                // this directory listing has at least as many entries.
-                for (int Fnum = 0; Fnum < lng_Files.Length; Fnum++)
+                // Walks this directory listing, which may have changed since the list refresh; only
+                // the file of exactly the chosen name is taken.
+                for (int Fnum = 0; Fnum < vorhandeneDateien.Length; Fnum++)
                 {
                     strTemp = vorhandeneDateien[Fnum];
                     strTemp = Path.GetFileName(strTemp);
-                    if (strTemp.Contains(tempLanguagePath))
+                    if (strTemp.Equals(tempLanguagePath))
 
                     {
                         tempLanguagePath = vorhandeneDateien[Fnum];
@@ -302,7 +303,7 @@ namespace DRANOVEL
                     }
                 }
 
-                StreamReader lngStreamReader = new StreamReader(tempLanguagePath, System.Text.Encoding.UTF8);
+                lngStreamReader = new StreamReader(tempLanguagePath, System.Text.Encoding.UTF8);
 
                 strTemp = lngStreamReader.ReadLine();
                 // Version line: drops nine leading characters and the character at position 1,
@@ -338,18 +339,21 @@ namespace DRANOVEL
 
                         if (strLngArray[intLngAmount] == null)
                         {
+                            lngStreamReader.Close();
                             MessageBox.Show("No \"end lng\" found");
-                            return intLngAmount;
+                            return 1;
                         }
 
                         if (intLngAmount == (LNG_FILE_STRING_SIZE_MAX - 1))
                         {
+                            lngStreamReader.Close();
                             MessageBox.Show("max size reached");
                             return intLngAmount;
                         }
                     }
                     catch
                     {
+                        lngStreamReader.Close();
                         MessageBox.Show(m_form1.get_LNG_String(33, "File is corrupted"));//Fehler: Datei ist beschädigt!
                         return 1;
                     }
@@ -391,10 +395,11 @@ namespace DRANOVEL
             }
             catch
             {
+                if (lngStreamReader != null) lngStreamReader.Close();
                 MessageBox.Show(m_form1.get_LNG_String(33, "File is corrupted"));//Fehler: Datei ist beschädigt!
-                // An exception anywhere outside the line loop shows the message but returns 0, the
-                // value that also means success.
-                return 0;
+                // An exception anywhere outside the line loop shows the message and returns 1,
+                // so nothing is sent.
+                return 1;
             }
             return iError;
         }
@@ -423,9 +428,21 @@ namespace DRANOVEL
                 lngStreamReader.ReadLine();
                 lngStreamReader.ReadLine();
                 strTemp = lngStreamReader.ReadLine();
+                lngStreamReader.Close();
 
-                strArray = strTemp.Split(splitchar);
-                tmp_Code = Convert.ToByte(strArray[0]);
+                try
+                {
+                    strArray = strTemp.Split(splitchar);
+                    tmp_Code = Convert.ToByte(strArray[0]);
+                    // The quoted name, which names the copy below.
+                    strTemp = strArray[1];
+                }
+                catch
+                {
+                    // The third line is missing, its code is no number or it has no quote.
+                    MessageBox.Show(m_form1.get_LNG_String(33, "File is corrupted"));//Fehler: Datei ist beschädigt!
+                    return;
+                }
 
 
                 // Standard-Verzeichnis für EVRANO-Daten anlegen
@@ -452,9 +469,9 @@ namespace DRANOVEL
                 {
                     txt_Info_Box.Text = "Zielverzeichnis nicht gefunden";
                 }
-                catch (FileNotFoundException) { }
-                catch (ArgumentException) { }
-                catch (IOException) { }
+                catch (FileNotFoundException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
+                catch (ArgumentException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
+                catch (IOException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
             }
 
             refresh_Language_list();
@@ -487,9 +504,8 @@ namespace DRANOVEL
                     strFilename = Path.GetFileName(strFilename);
                     if (strFilename.Contains(".lng"))
                     {
-                        // Cuts four characters from the last dot, which removes ".lng" when it is
-                        // the file's extension.
-                        strFilename = strFilename.Remove(strFilename.LastIndexOf('.'), 4);
+                        // Cuts the last ".lng", which is the extension of a language file.
+                        strFilename = strFilename.Remove(strFilename.LastIndexOf(".lng"), 4);
                         comboBox_Language.Items.Add(strFilename);
                     }
                 }

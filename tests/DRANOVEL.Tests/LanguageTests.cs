@@ -120,6 +120,15 @@ namespace DRANOVEL.Tests
                 Assert.Equal("Info: add Language Testfranz", Ui.Text(l, "txt_Info_Box"));
                 Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(Path.Combine(Folder, "Testfranz.lng")));
                 Choose(l, "Testfranz"); // listed now
+
+                // A file without the line of code and name is refused.
+                string broken = Path.Combine(temp, "import-" + Guid.NewGuid().ToString("N") + ".lng");
+                files.Add(broken);
+                File.WriteAllLines(broken, new[] { "Version: 2.19", "Menu language" });
+                Ui.BeginClick(l, "btn_Open_File");
+                Ui.AnswerFile(broken);
+                Assert.Equal("File is corrupted", Ui.Answer("OK"));
+                Ui.Check();
             }
         }
 
@@ -133,11 +142,15 @@ namespace DRANOVEL.Tests
                 Lng(Folder, "Test zu lang", "2.19", 1, "x", true, "Datensatz", "Sechzehn Zeichen", "Siebzehn Zeichen!");
                 Lng(Folder, "Test leer", "2.19", 1, "x", true, "Datensatz", "");
                 Lng(Folder, "Test alt", "2.18", 1, "x", true, "Datensatz");
+                Lng(Folder, "Test Version", "x", 1, "x", true, "Datensatz");
+                Lng(Folder, "Test leer ohne Ende", "2.19", 1, "x", false);
                 Language l = Open(app);
                 Assert.Equal("No \"end lng\" found", Set(l, "Test ohne Ende", "OK"));
                 Assert.Equal("File is corrupted on String 2", Set(l, "Test zu lang", "OK"));
                 Assert.Equal("File is corrupted on String 1", Set(l, "Test leer", "OK"));
                 Assert.StartsWith("The Version of the Languagefile is older than the Firmware", Set(l, "Test alt", "Cancel"));
+                Assert.Equal("File is corrupted", Set(l, "Test Version", "OK"));
+                Assert.Equal("No \"end lng\" found", Set(l, "Test leer ohne Ende", "OK"));
                 Assert.False(app.Reader.Printed("language"));
             }
         }

@@ -339,21 +339,18 @@ namespace DRANOVEL
 
                         if (strLngArray[intLngAmount] == null)
                         {
-                            lngStreamReader.Close();
                             MessageBox.Show("No \"end lng\" found");
                             return 1;
                         }
 
                         if (intLngAmount == (LNG_FILE_STRING_SIZE_MAX - 1))
                         {
-                            lngStreamReader.Close();
                             MessageBox.Show("max size reached");
                             return intLngAmount;
                         }
                     }
                     catch
                     {
-                        lngStreamReader.Close();
                         MessageBox.Show(m_form1.get_LNG_String(33, "File is corrupted"));//Fehler: Datei ist beschädigt!
                         return 1;
                     }
@@ -395,11 +392,15 @@ namespace DRANOVEL
             }
             catch
             {
-                if (lngStreamReader != null) lngStreamReader.Close();
                 MessageBox.Show(m_form1.get_LNG_String(33, "File is corrupted"));//Fehler: Datei ist beschädigt!
                 // An exception anywhere outside the line loop shows the message and returns 1,
                 // so nothing is sent.
                 return 1;
+            }
+            finally
+            {
+                // Every return above, early or not, leaves the file closed.
+                if (lngStreamReader != null) lngStreamReader.Close();
             }
             return iError;
         }
@@ -469,9 +470,8 @@ namespace DRANOVEL
                 {
                     txt_Info_Box.Text = "Zielverzeichnis nicht gefunden";
                 }
-                catch (FileNotFoundException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
-                catch (ArgumentException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
-                catch (IOException) { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
+                catch (Exception ex) when ((ex is ArgumentException) || (ex is IOException))
+                { txt_Info_Box.Text = m_form1.get_LNG_String(21, "Error") + ": add Language " + strArray[1]; }
             }
 
             refresh_Language_list();

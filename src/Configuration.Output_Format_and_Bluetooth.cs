@@ -15,7 +15,7 @@ namespace DRANOVEL
 			m_form1.set_output_format(Value);
 			checked
 			{
-				switch ((byte)Value)
+				switch (Value)
 				{
 				case 1:
 					radioButton_ASCII.Checked = true;
@@ -62,8 +62,8 @@ namespace DRANOVEL
 		private void btn_set_Output_Format_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2301, "Output Format"));
-			int num = set_OutputFormat();
-			txt_Info_Box.Text += Error(num);
+			int RV = set_OutputFormat();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -74,53 +74,53 @@ namespace DRANOVEL
 		/// </summary>
 		private int set_OutputFormat()
 		{
-			byte b = 0;
+			byte Output_Format = 0;
 			checked
 			{
 				if (radioButton_ASCII.Checked)
 				{
 					// ASCII has two codes: 1 is plain and 33 is with the SCP option. The reader in
 					// get_OutputFormat maps 33 back to ASCII with the SCP box ticked.
-					b = (((!checkBox_SCP_Format.Checked) ? ((byte)1) : ((byte)33)));
+					Output_Format = !checkBox_SCP_Format.Checked ? (byte)1 : (byte)33;
 				}
 				if (radioButton_ByteStructure.Checked)
 				{
-					b = 2;
+					Output_Format = 2;
 				}
 				if (radioButton_CompactCoding.Checked)
 				{
-					b = 3;
+					Output_Format = 3;
 				}
 				if (radioButton_ISO_Format.Checked)
 				{
-					b = 4;
+					Output_Format = 4;
 				}
 				if (radioButton_RawData.Checked)
 				{
-					b = 6;
+					Output_Format = 6;
 				}
 				if (radioButton_ShortAscii15.Checked)
 				{
-					b = 7;
+					Output_Format = 7;
 				}
 				if (radioButton_NLIS.Checked)
 				{
-					b = 8;
+					Output_Format = 8;
 				}
 				if (radioButton_Custom_Format.Checked)
 				{
-					b = 9;
+					Output_Format = 9;
 				}
 				if (radioButton_ShortAscii16.Checked)
 				{
-					b = 23;
+					Output_Format = 23;
 				}
-				int num = DLE_Protokoll.set_Configuration(50, b);
-				if (num == 0)
+				int RV = DLE_Protokoll.set_Configuration(50, Output_Format);
+				if (RV == 0)
 				{
-					m_form1.set_output_format(b);
+					m_form1.set_output_format(Output_Format);
 				}
-				return num;
+				return RV;
 			}
 		}
 
@@ -165,20 +165,20 @@ namespace DRANOVEL
 		private void btn_get_Custom_Format_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2305, "Custom Format"));
-			int num = get_Custom_Format();
-			txt_Info_Box.Text += Error(num);
+			int RV = get_Custom_Format();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
 		private int get_Custom_Format()
 		{
 			byte[] StickInfo = new byte[34];
-			int num = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
+			if (RV == 0)
 			{
 				get_Custom_Format(StickInfo);
 			}
-			return num;
+			return RV;
 		}
 
 		/// <summary>
@@ -282,8 +282,8 @@ namespace DRANOVEL
 		private void btn_set_Custom_Format_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2305, "Custom Format"));
-			int num = set_Custom_Format();
-			txt_Info_Box.Text += Error(num);
+			int RV = set_Custom_Format();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -295,7 +295,7 @@ namespace DRANOVEL
 		/// </summary>
 		private int set_Custom_Format()
 		{
-			int num = 0;
+			int RV = 0;
 			checked
 			{
 				try
@@ -303,45 +303,44 @@ namespace DRANOVEL
 					// Layout of the first byte: bit 0 is ID format, bit 1 is number format, bits
 					// 2–3 are tag type, bit 4 is reserved, bit 5 is retagging, bit 6 is user and
 					// bit 7 is data block. For example, ID=1 with tag type=2 gives 1 | (2<<2) = 9.
-					byte data = (byte)comboBox_Custom_Format_ID_Format.SelectedIndex;
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_Number_Format.SelectedIndex << 1));
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_Tag_Type.SelectedIndex << 2));
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_Reserved.SelectedIndex << 4));
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_Retagging.SelectedIndex << 5));
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_User.SelectedIndex << 6));
-					data = (byte)(data | (byte)((uint)comboBox_Custom_Format_Data_Block.SelectedIndex << 7));
+					byte Format1 = (byte)comboBox_Custom_Format_ID_Format.SelectedIndex;
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_Number_Format.SelectedIndex << 1));
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_Tag_Type.SelectedIndex << 2));
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_Reserved.SelectedIndex << 4));
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_Retagging.SelectedIndex << 5));
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_User.SelectedIndex << 6));
+					Format1 = (byte)(Format1 | (comboBox_Custom_Format_Data_Block.SelectedIndex << 7));
 					// Layout of the second byte: bit 0 is extended, bit 1 is country, bit 2 is
 					// leading zeros, bit 3 is command prompt, bit 4 is animal flag and bits 5–7
 					// are the field delimiter. For example, delimiter index 3 alone gives 3<<5 =
 					// 96.
-					byte data2 = (byte)comboBox_Custom_Format_Extended.SelectedIndex;
-					data2 = (byte)(data2 | (byte)((uint)comboBox_Custom_Format_Country.SelectedIndex << 1));
-					data2 = (byte)(data2 | (byte)((uint)comboBox_Custom_Format_Leading_Zeros.SelectedIndex << 2));
-					data2 = (byte)(data2 | (byte)((uint)comboBox_Custom_Format_Command_Prompt.SelectedIndex << 3));
-					data2 = (byte)(data2 | (byte)((uint)comboBox_Custom_Format_Animal_Flag.SelectedIndex << 4));
-					data2 = (byte)(data2 | (byte)((uint)comboBox_Custom_Format_Field_csv.SelectedIndex << 5));
-					byte b = 0;
+					byte Format2 = (byte)comboBox_Custom_Format_Extended.SelectedIndex;
+					Format2 = (byte)(Format2 | (comboBox_Custom_Format_Country.SelectedIndex << 1));
+					Format2 = (byte)(Format2 | (comboBox_Custom_Format_Leading_Zeros.SelectedIndex << 2));
+					Format2 = (byte)(Format2 | (comboBox_Custom_Format_Command_Prompt.SelectedIndex << 3));
+					Format2 = (byte)(Format2 | (comboBox_Custom_Format_Animal_Flag.SelectedIndex << 4));
+					Format2 = (byte)(Format2 | (comboBox_Custom_Format_Field_csv.SelectedIndex << 5));
+					byte Initial_Character = 0;
 					if (comboBox_Custom_Format_Initial_Character.SelectedIndex > 0)
 					{
 						try
 						{
-							char[] array = new char[txt_initial.Text.Length];
 							string s = txt_initial.Text;
-							array = s.ToCharArray();
+							char[] Characters = s.ToCharArray();
 							// An entry of exactly four characters starting with "0x" or "0X" is
 							// read as a hex byte, so "0x02" gives 2. Anything else uses only the
 							// first character. Empty text, or a character above 255, throws. The
 							// catch then resets the selection to "none", and the layout is still
 							// sent with initial byte 0.
-							if (array.Length == 4 && array[0] == '0' && (array[1] == 'x' || array[1] == 'X'))
+							if (Characters.Length == 4 && Characters[0] == '0' && (Characters[1] == 'x' || Characters[1] == 'X'))
 							{
 								s = s.Remove(0, 2);
-								b = MyTools.Convert_HEX_to_BYTE(s);
+								Initial_Character = MyTools.Convert_HEX_to_BYTE(s);
 							}
 							else
 							{
-								b = Convert.ToByte(array[0]);
-								txt_initial.Text = Convert.ToString(Convert.ToChar(b));
+								Initial_Character = Convert.ToByte(Characters[0]);
+								txt_initial.Text = Convert.ToString(Convert.ToChar(Initial_Character));
 							}
 						}
 						catch
@@ -352,19 +351,19 @@ namespace DRANOVEL
 					}
 					// Time is bit 0 and date is bit 1. Both indexes are 0 or 1, so + gives the
 					// same result as |. For example, both set gives 3.
-					byte data3 = (byte)comboBox_Custom_Format_Time.SelectedIndex;
-					data3 = (byte)(data3 + (byte)((uint)comboBox_Custom_Format_Date.SelectedIndex << 1));
-					num = DLE_Protokoll.set_Output_Format_Custom_new(data, data2, b, data3);
-					if (num == 0)
+					byte Time_Date = (byte)comboBox_Custom_Format_Time.SelectedIndex;
+					Time_Date = (byte)(Time_Date + (comboBox_Custom_Format_Date.SelectedIndex << 1));
+					RV = DLE_Protokoll.set_Output_Format_Custom_new(Format1, Format2, Initial_Character, Time_Date);
+					if (RV == 0)
 					{
-						m_form1.set_output_Custom(data, data2, b);
+						m_form1.set_output_Custom(Format1, Format2, Initial_Character);
 					}
 				}
 				catch
 				{
-					num = 1;
+					RV = 1;
 				}
-				return num;
+				return RV;
 			}
 		}
 
@@ -376,9 +375,8 @@ namespace DRANOVEL
 				{
 					if (txt_initial.Text != "")
 					{
-						char[] array = new char[txt_initial.Text.Length];
-						array = txt_initial.Text.ToCharArray();
-						switch (Convert.ToByte(array[0]))
+						char[] Characters = txt_initial.Text.ToCharArray();
+						switch (Convert.ToByte(Characters[0]))
 						{
 						case 0:
 							comboBox_Custom_Format_Initial_Character.SelectedIndex = 0;
@@ -454,10 +452,10 @@ namespace DRANOVEL
 			{
 				lab_Output_Example.Enabled = false;
 			}
-			string text = "";
+			string Example = "";
 			if (comboBox_Custom_Format_Command_Prompt.SelectedIndex != 0)
 			{
-				text += "> ";
+				Example += "> ";
 			}
 			checked
 			{
@@ -467,11 +465,11 @@ namespace DRANOVEL
 					// brackets so they read as one byte.
 					if (txt_initial.Text.Length > 1)
 					{
-						text = text + "<" + txt_initial.Text + ">";
+						Example = Example + "<" + txt_initial.Text + ">";
 					}
 					else
 					{
-						text += txt_initial.Text;
+						Example += txt_initial.Text;
 					}
 				}
 				// With ID format 0 the preview shows a fixed sample and skips every per-field
@@ -479,83 +477,83 @@ namespace DRANOVEL
 				// disables.
 				if (comboBox_Custom_Format_ID_Format.SelectedIndex == 0)
 				{
-					text += "8100F9C000000AE2";
+					Example += "8100F9C000000AE2";
 				}
 				else
 				{
 					if (comboBox_Custom_Format_Tag_Type.SelectedIndex != 0)
 					{
-						text += "T";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "T";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Animal_Flag.SelectedIndex != 0)
 					{
-						text += "A";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "A";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Reserved.SelectedIndex != 0)
 					{
-						text += "RR";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "RR";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Retagging.SelectedIndex != 0)
 					{
-						text += "C";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "C";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_User.SelectedIndex != 0)
 					{
-						text += "UU";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "UU";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Data_Block.SelectedIndex != 0)
 					{
-						text += "D";
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Example += "D";
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Extended.SelectedIndex != 0)
 					{
 						if (comboBox_Custom_Format_Country.SelectedIndex == 0)
 						{
-							text += "CAN";
+							Example += "CAN";
 						}
 						else
 						{
-							text += "124";
+							Example += "124";
 						}
-						Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
+						Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
 					}
 					if (comboBox_Custom_Format_Number_Format.SelectedIndex == 0)
 					{
 						if (comboBox_Custom_Format_Leading_Zeros.SelectedIndex == 0)
 						{
-							text += "2768";
+							Example += "2768";
 						}
 						else
 						{
-							text += "000000002768";
+							Example += "000000002768";
 						}
 					}
 					else if (comboBox_Custom_Format_Leading_Zeros.SelectedIndex == 0)
 					{
-						text += "AD0";
+						Example += "AD0";
 					}
 					else
 					{
-						text += "00000AD0";
+						Example += "00000AD0";
 					}
 				}
 				if (comboBox_Custom_Format_Date.SelectedIndex != 0)
 				{
-					Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
-					text += "13.01.10";
+					Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
+					Example += "13.01.10";
 				}
 				if (comboBox_Custom_Format_Time.SelectedIndex != 0)
 				{
-					Filed_delimiter(ref text, comboBox_Custom_Format_Field_csv.SelectedIndex);
-					text += "15:38:14";
+					Filed_delimiter(ref Example, comboBox_Custom_Format_Field_csv.SelectedIndex);
+					Example += "15:38:14";
 				}
-				lab_Output_Example.Text = text;
+				lab_Output_Example.Text = Example;
 			}
 		}
 
@@ -733,8 +731,8 @@ namespace DRANOVEL
 		private void btn_set_Start_character_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2312, "Start character"));
-			int num = set_Start_character();
-			txt_Info_Box.Text += Error(num);
+			int RV = set_Start_character();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -745,53 +743,52 @@ namespace DRANOVEL
 		/// </summary>
 		private int set_Start_character()
 		{
-			int num = 0;
-			byte b = 2;
+			int RV = 0;
+			byte Start_character = 2;
 			checked
 			{
 				try
 				{
-					char[] array = new char[txt_Start_character.Text.Length];
 					string s = txt_Start_character.Text;
-					array = s.ToCharArray();
-					if (array.Length == 4 && array[0] == '0' && (array[1] == 'x' || array[1] == 'X'))
+					char[] Characters = s.ToCharArray();
+					if (Characters.Length == 4 && Characters[0] == '0' && (Characters[1] == 'x' || Characters[1] == 'X'))
 					{
 						s = s.Remove(0, 2);
-						b = MyTools.Convert_HEX_to_BYTE(s);
+						Start_character = MyTools.Convert_HEX_to_BYTE(s);
 					}
 					else
 					{
-						b = Convert.ToByte(array[0]);
-						txt_Start_character.Text = Convert.ToString(Convert.ToChar(b));
+						Start_character = Convert.ToByte(Characters[0]);
+						txt_Start_character.Text = Convert.ToString(Convert.ToChar(Start_character));
 					}
-					num = DLE_Protokoll.set_Configuration(62, b);
+					RV = DLE_Protokoll.set_Configuration(62, Start_character);
 				}
 				catch
 				{
 					txt_Start_character.Text = "0x02";
-					num = 1;
+					RV = 1;
 				}
-				return num;
+				return RV;
 			}
 		}
 
 		private void btn_get_Start_character_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2312, "Start character"));
-			int num = get_Start_character();
-			txt_Info_Box.Text += Error(num);
+			int RV = get_Start_character();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
 		private int get_Start_character()
 		{
 			byte Value = 0;
-			int num = DLE_Protokoll.get_Configuration(62, ref Value);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_Configuration(62, ref Value);
+			if (RV == 0)
 			{
 				get_Start_character(Value);
 			}
-			return num;
+			return RV;
 		}
 
 		/// <summary>
@@ -840,12 +837,12 @@ namespace DRANOVEL
 		private int get_BT_enable()
 		{
 			byte[] StickInfo = new byte[34];
-			int num = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
+			if (RV == 0)
 			{
 				get_BT_enable(StickInfo);
 			}
-			return num;
+			return RV;
 		}
 
 		/// <summary>
@@ -867,8 +864,8 @@ namespace DRANOVEL
 		private void btn_set_BT_Mode_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2404, "Bluetooth Mode"));
-			int num = set_BT_Mode();
-			txt_Info_Box.Text += Error(num);
+			int RV = set_BT_Mode();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -879,38 +876,38 @@ namespace DRANOVEL
 		/// </summary>
 		private int set_BT_Mode()
 		{
-			byte b = 0;
+			byte DataByte = 0;
 			checked
 			{
 				if (radioButton_BT_Slave.Checked)
 				{
-					b = (byte)(b | 1);
+					DataByte = (byte)(DataByte | 1);
 				}
 				if (checkBox_BT_Mode_Sniff_Mode.Checked)
 				{
-					b = (byte)(b | 2);
+					DataByte = (byte)(DataByte | 2);
 				}
-				return DLE_Protokoll.set_BT_Mode(b);
+				return DLE_Protokoll.set_BT_Mode(DataByte);
 			}
 		}
 
 		private void btn_get_BT_Mode_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2404, "Bluetooth Mode"));
-			int num = get_BT_Mode();
-			txt_Info_Box.Text += Error(num);
+			int RV = get_BT_Mode();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
 		private int get_BT_Mode()
 		{
 			byte[] StickInfo = new byte[34];
-			int num = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_Stickconfiguration(ref StickInfo);
+			if (RV == 0)
 			{
 				get_BT_Mode(StickInfo);
 			}
-			return num;
+			return RV;
 		}
 
 		private void get_BT_Mode(byte[] Stickconfiguration)
@@ -955,12 +952,12 @@ namespace DRANOVEL
 		private int get_BT_Passkey()
 		{
 			string Passkey = "";
-			int num = DLE_Protokoll.get_BT_Passkey(ref Passkey);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_BT_Passkey(ref Passkey);
+			if (RV == 0)
 			{
 				txt_BT_Passkey.Text = Passkey;
 			}
-			return num;
+			return RV;
 		}
 
 		/// <summary>
@@ -971,25 +968,25 @@ namespace DRANOVEL
 		private void btn_set_BT_Address_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2407, "Bluetooth Peer Address"));
-			string text = MyTools.Convert_String_to_HexString(txt_BT_Peer_Address.Text.ToUpper());
+			string Address = MyTools.Convert_String_to_HexString(txt_BT_Peer_Address.Text.ToUpper());
 			checked
 			{
-				if (text.Length > 12)
+				if (Address.Length > 12)
 				{
-					text = text.Remove(12);
+					Address = Address.Remove(12);
 				}
-				if (text.Length < 12)
+				if (Address.Length < 12)
 				{
-					text = text.PadRight(12, '0');
+					Address = Address.PadRight(12, '0');
 				}
 				// The normalized text is written back before the history update because
 				// BtPeerAddToHistory reads the text boxes. The entry is recorded even if the
 				// following set fails.
-				txt_BT_Peer_Address.Text = text;
+				txt_BT_Peer_Address.Text = Address;
 				BtPeerAddToHistory();
-				byte[] add = MyTools.Convert_String_to_byteArray(text);
-				int num = DLE_Protokoll.set_BT_Add(add);
-				txt_Info_Box.Text += Error(num);
+				byte[] add = MyTools.Convert_String_to_byteArray(Address);
+				int RV = DLE_Protokoll.set_BT_Add(add);
+				txt_Info_Box.Text += Error(RV);
 				bool_MyInfoThreadIsRunning = false;
 			}
 		}
@@ -997,8 +994,8 @@ namespace DRANOVEL
 		private void btn_get_BT_Address_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2407, "Bluetooth Peer Address"));
-			int num = get_BT_Address();
-			txt_Info_Box.Text += Error(num);
+			int RV = get_BT_Address();
+			txt_Info_Box.Text += Error(RV);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -1009,21 +1006,21 @@ namespace DRANOVEL
 		private int get_BT_Address()
 		{
 			byte[] add = new byte[12];
-			int num = DLE_Protokoll.get_BT_Add(ref add);
-			if (num == 0)
+			int RV = DLE_Protokoll.get_BT_Add(ref add);
+			if (RV == 0)
 			{
-				string text = "";
+				string Address = "";
 				checked
 				{
-					for (byte b = 0; b < 12; b = (byte)unchecked((uint)(b + 1)))
+					for (byte i = 0; i < 12; i++)
 					{
-						text = text + Convert.ToChar(add[b]);
+						Address = Address + Convert.ToChar(add[i]);
 					}
-					txt_BT_Peer_Address.Text = text;
+					txt_BT_Peer_Address.Text = Address;
 					txt_BT_Peer_Name.Text = "";
 				}
 			}
-			return num;
+			return RV;
 		}
 
 		/// <summary>
@@ -1035,7 +1032,7 @@ namespace DRANOVEL
 		private void initBtPeerHistory()
 		{
 			comboBox_BT_History.Items.Clear();
-			string[] array = new string[5]
+			string[] History = new string[5]
 			{
 				Form1.config.BtPeerHistory0,
 				Form1.config.BtPeerHistory1,
@@ -1043,15 +1040,14 @@ namespace DRANOVEL
 				Form1.config.BtPeerHistory3,
 				Form1.config.BtPeerHistory4
 			};
-			string[] array2 = array;
-			foreach (string text in array2)
+			foreach (string Entry in History)
 			{
 				try
 				{
-					string[] array3 = text.Split(';');
-					if (array3 != null && array3.Length == 2 && array3[0] != "000000000000")
+					string[] Parts = Entry.Split(';');
+					if (Parts != null && Parts.Length == 2 && Parts[0] != "000000000000")
 					{
-						comboBox_BT_History.Items.Add(array3[0] + ";" + array3[1]);
+						comboBox_BT_History.Items.Add(Parts[0] + ";" + Parts[1]);
 					}
 				}
 				catch
@@ -1071,8 +1067,8 @@ namespace DRANOVEL
 		/// </summary>
 		private void BtPeerAddToHistory()
 		{
-			string value = txt_BT_Peer_Address.Text + ";" + txt_BT_Peer_Name.Text;
-			if (!comboBox_BT_History.Items.Contains(value))
+			string Entry = txt_BT_Peer_Address.Text + ";" + txt_BT_Peer_Name.Text;
+			if (!comboBox_BT_History.Items.Contains(Entry))
 			{
 				Form1.config.BtPeerHistory4 = Form1.config.BtPeerHistory3;
 				Form1.config.BtPeerHistory3 = Form1.config.BtPeerHistory2;
@@ -1090,11 +1086,11 @@ namespace DRANOVEL
 		{
 			if (comboBox_BT_History.SelectedIndex != -1)
 			{
-				string[] array = comboBox_BT_History.SelectedItem.ToString().Split(';');
-				if (array != null && array.Length == 2)
+				string[] Parts = comboBox_BT_History.SelectedItem.ToString().Split(';');
+				if (Parts != null && Parts.Length == 2)
 				{
-					txt_BT_Peer_Address.Text = array[0];
-					txt_BT_Peer_Name.Text = array[1];
+					txt_BT_Peer_Address.Text = Parts[0];
+					txt_BT_Peer_Name.Text = Parts[1];
 				}
 			}
 		}

@@ -12,8 +12,7 @@ namespace DRANOVEL
     public class Printer_Header_and_Trailer : Form
     {
         /// <summary>
-        /// The count is not used by the loops, which hard-code 8. Changing it alone does not change
-        /// how many lines are handled.
+        /// The number of lines: six header lines and two trailer lines.
         /// </summary>
         private const byte HEADER_TRAILER_AMOUNT = 8;
         private Button btn_clear_strings;
@@ -78,7 +77,7 @@ namespace DRANOVEL
         {
             // The info text is rebuilt from language strings by number, with English fallbacks,
             // before the worker appends its result.
-            this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(6, "get") + ": " + this.m_form1.get_LNG_String(0x9da, "Printer and Header");
+            this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(6, "get") + ": " + this.m_form1.get_LNG_String(2522, "Printer and Header");
             if (!this.Thread_run)
             {
                 // Set here already, so a second click before the worker runs starts none.
@@ -105,25 +104,25 @@ namespace DRANOVEL
                     // then eight text lines. Lines missing at the end come back as null and leave
                     // those boxes empty.
                     reader = new StreamReader(dialog.FileName, Encoding.UTF8);
-                    string str = reader.ReadLine();
-                    string str2 = reader.ReadLine();
+                    string Marker = reader.ReadLine();
+                    reader.ReadLine();
                     // An empty file gives a null first line, so the comparison throws and the
                     // catch below reports the file as corrupted.
-                    if (str.Equals(strPrinterHeaderAndTrailer))
+                    if (Marker.Equals(strPrinterHeaderAndTrailer))
                     {
-                        string[] strArray = new string[8];
-                        for (int i = 0; i < 8; i++)
+                        string[] Lines = new string[HEADER_TRAILER_AMOUNT];
+                        for (int i = 0; i < HEADER_TRAILER_AMOUNT; i++)
                         {
-                            strArray[i] = reader.ReadLine();
+                            Lines[i] = reader.ReadLine();
                         }
-                        this.txt_str_0.Text = strArray[0];
-                        this.txt_str_1.Text = strArray[1];
-                        this.txt_str_2.Text = strArray[2];
-                        this.txt_str_3.Text = strArray[3];
-                        this.txt_str_4.Text = strArray[4];
-                        this.txt_str_5.Text = strArray[5];
-                        this.txt_str_6.Text = strArray[6];
-                        this.txt_str_7.Text = strArray[7];
+                        this.txt_str_0.Text = Lines[0];
+                        this.txt_str_1.Text = Lines[1];
+                        this.txt_str_2.Text = Lines[2];
+                        this.txt_str_3.Text = Lines[3];
+                        this.txt_str_4.Text = Lines[4];
+                        this.txt_str_5.Text = Lines[5];
+                        this.txt_str_6.Text = Lines[6];
+                        this.txt_str_7.Text = Lines[7];
                         this.txt_Info_Box.Text = "Info: file loaded";
                     }
                     else
@@ -163,14 +162,14 @@ namespace DRANOVEL
                 StreamWriter writer = new StreamWriter(dialog.FileName);
                 writer.WriteLine(strPrinterHeaderAndTrailer);
                 writer.WriteLine("EVRANO Demo Software Version 2.19");
-                writer.WriteLine(MyTools.string_cut(this.txt_str_0.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_1.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_2.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_3.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_4.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_5.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_6.Text, 0x20));
-                writer.WriteLine(MyTools.string_cut(this.txt_str_7.Text, 0x20));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_0.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_1.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_2.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_3.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_4.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_5.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_6.Text, 32));
+                writer.WriteLine(MyTools.string_cut(this.txt_str_7.Text, 32));
                 writer.Close();
                 this.txt_Info_Box.Text = "Info: file saved";
             }
@@ -178,7 +177,7 @@ namespace DRANOVEL
 
         private void btn_set_Printer_Header_and_Trailer_Click(object sender, EventArgs e)
         {
-            this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(7, "set") + ": " + this.m_form1.get_LNG_String(0x9da, "Printer and Header");
+            this.txt_Info_Box.Text = this.m_form1.get_LNG_String(2, "Info") + ": " + this.m_form1.get_LNG_String(7, "set") + ": " + this.m_form1.get_LNG_String(2522, "Printer and Header");
             if (!this.Thread_run)
             {
                 this.Thread_run = true;
@@ -193,26 +192,26 @@ namespace DRANOVEL
         /// </summary>
         private int get_Printer_Header_and_Trailer()
         {
-            string[] pVar = new string[8];
-            for (byte i = 0; i < 8; i = (byte) (i + 1))
+            string[] Lines = new string[HEADER_TRAILER_AMOUNT];
+            for (byte i = 0; i < HEADER_TRAILER_AMOUNT; i++)
             {
                 // The bar shows progress before each line, so it runs 0, 12, 25 … 87 and never
                 // reaches 100. Callers reset it to 0 afterwards.
-                this.progressBar_Header_and_Trailer.Value = (100 * i) / 8;
-                int error = DLE_Protokoll.get_Printer_Header_Trailer_Str(i, ref pVar[i]);
+                this.progressBar_Header_and_Trailer.Value = (100 * i) / HEADER_TRAILER_AMOUNT;
+                int error = DLE_Protokoll.get_Printer_Header_Trailer_Str(i, ref Lines[i]);
                 if (error != 0)
                 {
                     return error;
                 }
             }
-            this.txt_str_0.Text = pVar[0];
-            this.txt_str_1.Text = pVar[1];
-            this.txt_str_2.Text = pVar[2];
-            this.txt_str_3.Text = pVar[3];
-            this.txt_str_4.Text = pVar[4];
-            this.txt_str_5.Text = pVar[5];
-            this.txt_str_6.Text = pVar[6];
-            this.txt_str_7.Text = pVar[7];
+            this.txt_str_0.Text = Lines[0];
+            this.txt_str_1.Text = Lines[1];
+            this.txt_str_2.Text = Lines[2];
+            this.txt_str_3.Text = Lines[3];
+            this.txt_str_4.Text = Lines[4];
+            this.txt_str_5.Text = Lines[5];
+            this.txt_str_6.Text = Lines[6];
+            this.txt_str_7.Text = Lines[7];
             return 0;
         }
 
@@ -232,8 +231,8 @@ namespace DRANOVEL
             Control.CheckForIllegalCrossThreadCalls = false;
             MyTools.Invoke(this, delegate
             {
-                int num = this.get_Printer_Header_and_Trailer();
-                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
+                int error = this.get_Printer_Header_and_Trailer();
+                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(error);
                 this.progressBar_Header_and_Trailer.Value = 0;
             });
             this.Thread_run = false;
@@ -402,58 +401,58 @@ namespace DRANOVEL
             if (this.bool_new_example_running) return;
             this.bool_new_example_running = true;
             this.richTextBox_Example.Clear();
-            bool flag = false;
+            bool Header_shown = false;
             if (this.txt_str_0.Text != "")
             {
-                this.txt_str_0.Text = MyTools.string_cut(this.txt_str_0.Text, 0x20);
+                this.txt_str_0.Text = MyTools.string_cut(this.txt_str_0.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_0.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             if (this.txt_str_1.Text != "")
             {
-                this.txt_str_1.Text = MyTools.string_cut(this.txt_str_1.Text, 0x20);
+                this.txt_str_1.Text = MyTools.string_cut(this.txt_str_1.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_1.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             if (this.txt_str_2.Text != "")
             {
-                this.txt_str_2.Text = MyTools.string_cut(this.txt_str_2.Text, 0x20);
+                this.txt_str_2.Text = MyTools.string_cut(this.txt_str_2.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_2.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             if (this.txt_str_3.Text != "")
             {
-                this.txt_str_3.Text = MyTools.string_cut(this.txt_str_3.Text, 0x20);
+                this.txt_str_3.Text = MyTools.string_cut(this.txt_str_3.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_3.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             if (this.txt_str_4.Text != "")
             {
-                this.txt_str_4.Text = MyTools.string_cut(this.txt_str_4.Text, 0x20);
+                this.txt_str_4.Text = MyTools.string_cut(this.txt_str_4.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_4.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             if (this.txt_str_5.Text != "")
             {
-                this.txt_str_5.Text = MyTools.string_cut(this.txt_str_5.Text, 0x20);
+                this.txt_str_5.Text = MyTools.string_cut(this.txt_str_5.Text, 32);
                 this.richTextBox_Example.AppendText(this.txt_str_5.Text);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText("\n");
-                flag = true;
+                Header_shown = true;
             }
             // The extra blank line is added only when at least one header line was shown, so an
             // empty header adds no gap above the fixed sample body.
-            if (flag)
+            if (Header_shown)
             {
                 this.richTextBox_Example.AppendText("\n");
             }
@@ -471,14 +470,14 @@ namespace DRANOVEL
             }
             if (this.txt_str_6.Text != "")
             {
-                this.txt_str_6.Text = MyTools.string_cut(this.txt_str_6.Text, 0x20);
+                this.txt_str_6.Text = MyTools.string_cut(this.txt_str_6.Text, 32);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText(this.txt_str_6.Text);
                 this.richTextBox_Example.AppendText("\n");
             }
             if (this.txt_str_7.Text != "")
             {
-                this.txt_str_7.Text = MyTools.string_cut(this.txt_str_7.Text, 0x20);
+                this.txt_str_7.Text = MyTools.string_cut(this.txt_str_7.Text, 32);
                 this.richTextBox_Example.AppendText("\n");
                 this.richTextBox_Example.AppendText(this.txt_str_7.Text);
                 this.richTextBox_Example.AppendText("\n");
@@ -504,21 +503,20 @@ namespace DRANOVEL
         /// </summary>
         private int set_Printer_Header_and_Trailer()
         {
-            int num = 0;
+            int error = 0;
             // The texts are taken once, before any send, so edits made during the transfer do not
             // reach the device in this run.
-            string[] strArray2 = new string[] { this.txt_str_0.Text, this.txt_str_1.Text, this.txt_str_2.Text, this.txt_str_3.Text, this.txt_str_4.Text, this.txt_str_5.Text, this.txt_str_6.Text, this.txt_str_7.Text };
-            string[] strArray = strArray2;
-            for (byte i = 0; i < 8; i = (byte) (i + 1))
+            string[] Lines = new string[] { this.txt_str_0.Text, this.txt_str_1.Text, this.txt_str_2.Text, this.txt_str_3.Text, this.txt_str_4.Text, this.txt_str_5.Text, this.txt_str_6.Text, this.txt_str_7.Text };
+            for (byte i = 0; i < HEADER_TRAILER_AMOUNT; i++)
             {
-                this.progressBar_Header_and_Trailer.Value = (100 * i) / 8;
-                num = DLE_Protokoll.set_Printer_Header_Trailer_Str(i, strArray[i]);
-                if (num != 0)
+                this.progressBar_Header_and_Trailer.Value = (100 * i) / HEADER_TRAILER_AMOUNT;
+                error = DLE_Protokoll.set_Printer_Header_Trailer_Str(i, Lines[i]);
+                if (error != 0)
                 {
                     break;
                 }
             }
-            return num;
+            return error;
         }
 
         /// <summary>
@@ -532,8 +530,8 @@ namespace DRANOVEL
             Control.CheckForIllegalCrossThreadCalls = false;
             MyTools.Invoke(this, delegate
             {
-                int num = this.set_Printer_Header_and_Trailer();
-                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(num);
+                int error = this.set_Printer_Header_and_Trailer();
+                this.txt_Info_Box.Text = this.txt_Info_Box.Text + this.m_config1.Error(error);
                 this.progressBar_Header_and_Trailer.Value = 0;
             });
             this.Thread_run = false;
@@ -565,19 +563,19 @@ namespace DRANOVEL
                             this.btn_set_Printer_Header_and_Trailer.Text = this.m_form1.Lng_Text[i];
                             break;
 
-                        case 0x51a:
+                        case 1306:
                             this.btn_clear_strings.Text = this.m_form1.Lng_Text[i];
                             break;
 
-                        case 0x9da:
+                        case 2522:
                             this.Text = this.m_form1.Lng_Text[i];
                             break;
 
-                        case 0x7d7:
+                        case 2007:
                             this.btn_save_Printer_Header_and_Trailer.Text = this.m_form1.Lng_Text[i];
                             break;
 
-                        case 0x7d6:
+                        case 2006:
                             this.btn_load_Printer_Header_and_Trailer.Text = this.m_form1.Lng_Text[i];
                             break;
                     }

@@ -61,7 +61,7 @@ namespace DRANOVEL
                 this.txt_Kappe_ADC.Text = Convert.ToString(Kappe_ADC) + " bit";
                 // The ADC value is scaled on the assumption of a 10-bit ADC with a 5 V reference.
                 // Example: 512 * 5000 / 1024 = 2500 mV, using integer division.
-                this.txt_Kappe_Volt.Text = Convert.ToString(Convert.ToInt32((Kappe_ADC * 5000) / 1024)) + " mV";
+                this.txt_Kappe_Volt.Text = Convert.ToString((Kappe_ADC * 5000) / 1024) + " mV";
             }
             return RV;
         }
@@ -88,7 +88,7 @@ namespace DRANOVEL
             {
                 // The raw value is scaled by 14.5 mV per step plus a 200 mV offset. Example: 200
                 // gives 2900 + 200 = 3100 mV.
-                this.txt_BatVoltage.Text = Convert.ToString((Convert.ToInt32(((float)Batvoltage) * 14.5f) + 200)) + " mV";
+                this.txt_BatVoltage.Text = Convert.ToString((Convert.ToInt32(Batvoltage * 14.5f) + 200)) + " mV";
             }
             return RV;
         }
@@ -110,7 +110,6 @@ namespace DRANOVEL
 		{
 			int RV = 0;
 			short switch_off_time = 0;
-			byte[] Stickconfiguration = new byte[34];
 			try
 			{
 				// Text that is empty, not a number, or outside the short range throws, which ends
@@ -288,7 +287,7 @@ namespace DRANOVEL
 		private int get_Extra_Settings_Timeout()
 		{
 			byte Timeout = 0;
-			int RV = DLE_Protokoll.get_Configuration((byte)52, ref Timeout);
+			int RV = DLE_Protokoll.get_Configuration(52, ref Timeout);
 			if (RV == 0)
 			{
 				this.get_Extra_Settings_Timeout(Timeout);
@@ -943,19 +942,16 @@ namespace DRANOVEL
         private int set_Permanent_Read()
         {
             short waitTime;
-            short reads;
-            byte bursts;
+            short bursts;
+            byte reads;
             byte betrieb;
             // If parsing fails, the exception is swallowed and 1000 is returned as the error code.
             int ergebnis = 1000;
             try
             {
-                // The text boxes named Bursts and Reads are read into the opposite variables
-                // (reads and bursts). This matches the argument order passed to
-                // set_PermreadConfig.
                 waitTime = Convert.ToInt16(this.txt_Permanent_Read_Advaced_Break.Text);
-                reads = Convert.ToInt16(this.txt_Permanent_Read_Advaced_Bursts.Text);
-                bursts = Convert.ToByte(this.txt_Permanent_Read_Advaced_Reads.Text);
+                bursts = Convert.ToInt16(this.txt_Permanent_Read_Advaced_Bursts.Text);
+                reads = Convert.ToByte(this.txt_Permanent_Read_Advaced_Reads.Text);
                 // Mode 0 means off, 1 means active with the duplicate-read check, and 2 means
                 // active with that check switched off. get_Permanent_Read decodes the same values.
                 if (!this.checkBox_Permanent_Read_Active.Checked)
@@ -973,7 +969,7 @@ namespace DRANOVEL
                         betrieb = 2;
                     }
                 }
-                ergebnis = DLE_Protokoll.set_PermreadConfig(waitTime, reads, bursts, betrieb);
+                ergebnis = DLE_Protokoll.set_PermreadConfig(waitTime, bursts, reads, betrieb);
                 this.bool_MyInfoThreadIsRunning = true;
             }
             catch
@@ -1119,22 +1115,22 @@ namespace DRANOVEL
         /// <summary>
         /// calculate Time and FastSlow
         /// </summary>
-        private void PermanentRead_calc_Time_and_FastSlow(int Reads, int Break, int Bursts, ref int Time_ms, ref double FastSlow)
+        private void PermanentRead_calc_Time_and_FastSlow(int Reads, int Break, int Bursts, ref int Time_min, ref double FastSlow)
         {
-            // The result is in whole minutes, not milliseconds, even though the variable is named
-            // Time_ms. It uses Bursts + 1, so it does not exactly undo the forward calculation.
+            // The result is in whole minutes. It uses Bursts + 1, so it does not exactly undo the
+            // forward calculation.
             // Example: 5 reads, 175 ms pause and 114 bursts give 525*115/60000 = 1 minute, using
             // integer division.
-            Time_ms = (((Reads * 70) + Break) * (Bursts + 1) / (60 * 1000));
+            Time_min = (((Reads * 70) + Break) * (Bursts + 1) / (60 * 1000));
             // The result is clamped to 1..90, which presumably keeps it inside the range of the
             // timeout control before it is assigned there.
-            if (Time_ms < 1)
+            if (Time_min < 1)
             {
-                Time_ms = 1;
+                Time_min = 1;
             }
-            if (Time_ms > 90)
+            if (Time_min > 90)
             {
-                Time_ms = 90;
+                Time_min = 90;
             }
 
             // The 70d forces a double division. If Reads is 0, the division gives Infinity or NaN
@@ -1159,7 +1155,7 @@ namespace DRANOVEL
             StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2219, "Wireless syncronisation") + " " + m_form1.get_LNG_String(2209, "off"));
             this.numericUpDown_Wirelesssync.Value = 0;
             this.txt_Wireless_Syncronisation.Text = m_form1.get_LNG_String(2209, "off");
-            RV = DLE_Protokoll.set_Wirelesssync_Level((byte)0);
+            RV = DLE_Protokoll.set_Wirelesssync_Level(0);
             this.txt_Info_Box.Text += this.Error(RV);
             this.bool_MyInfoThreadIsRunning = false;
         }
@@ -1236,15 +1232,15 @@ namespace DRANOVEL
             {
                 // Reverses the 5.04 scaling. Example: byte 50 gives 9.92, which the control shows
                 // as 10 and the text shows as "1,0".
-                double aa = Stickconfiguration[8];
-                aa = aa / 5.04;
-                this.numericUpDown_Wirelesssync.Value = Convert.ToDecimal(Convert.ToInt32(aa));
-                if (aa != 0)
+                double Level = Stickconfiguration[8];
+                Level = Level / 5.04;
+                this.numericUpDown_Wirelesssync.Value = Convert.ToDecimal(Convert.ToInt32(Level));
+                if (Level != 0)
                 {
-                    byte bb = Convert.ToByte(aa);
+                    byte Level_Byte = Convert.ToByte(Level);
                     // The value is shown in tenths with a comma as separator, e.g. 25 is shown as
                     // "2,5".
-                    this.txt_Wireless_Syncronisation.Text = Convert.ToString(bb / 10) + "," + Convert.ToString(bb % 10); ;
+                    this.txt_Wireless_Syncronisation.Text = Convert.ToString(Level_Byte / 10) + "," + Convert.ToString(Level_Byte % 10);
                 }
                 else
                 {
@@ -1303,7 +1299,7 @@ namespace DRANOVEL
 		{
 			byte DataByte = 0;
 			// The output format is configuration address 50.
-			int RV = DLE_Protokoll.get_Configuration((byte)50, ref DataByte);
+			int RV = DLE_Protokoll.get_Configuration(50, ref DataByte);
 			this.bool_MyInfoThreadIsRunning = true;
 			if (RV == 0)
 			{

@@ -123,9 +123,8 @@ namespace DRANOVEL
                 Stadndartconfiguration[14] = 0x00;
                 Stadndartconfiguration[15] = 0x00;
 
-                char[] startchar = new char[txt_Start_character.Text.Length];
                 string sb = txt_Start_character.Text;
-                startchar = sb.ToCharArray();
+                char[] startchar = sb.ToCharArray();
 
                 // The start character is accepted either as a four-character hex literal such as
                 // "0x0D", or as a plain character. In the plain case only the first character is
@@ -171,10 +170,10 @@ namespace DRANOVEL
                 // 0x2C.
                 ti = Convert.ToInt16(txt_Permanent_Read_Advaced_Break.Text);
                 Stickconfiguration[0] = (byte)(ti >> 8);
-                Stickconfiguration[1] = (byte)(ti & (byte)0xFF);
+                Stickconfiguration[1] = (byte)(ti & 0xFF);
                 ti = Convert.ToInt16(txt_Permanent_Read_Advaced_Bursts.Text);
                 Stickconfiguration[2] = (byte)(ti >> 8);
-                Stickconfiguration[3] = (byte)(ti & (byte)0xFF);
+                Stickconfiguration[3] = (byte)(ti & 0xFF);
                 Stickconfiguration[4] = Convert.ToByte(txt_Permanent_Read_Advaced_Reads.Text);
 
                 if (this.checkBox_Permanent_Read_Active.Checked == false)
@@ -284,9 +283,8 @@ namespace DRANOVEL
                     {
 
 
-                        char[] startchar = new char[txt_initial.Text.Length];
                         string sb = txt_initial.Text;
-                        startchar = sb.ToCharArray();
+                        char[] startchar = sb.ToCharArray();
 
                         if ((startchar.Length == 4) && (startchar[0] == '0') &&
                             ((startchar[1] == 'x') || (startchar[1] == 'X')))
@@ -370,7 +368,7 @@ namespace DRANOVEL
                 // Indices that overlap these fields carry into the next one.
                 if (radioButton_Printer_enable.Checked == true)
                 {
-                    Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)0x80);
+                    Stickconfiguration[26] = (byte)(Stickconfiguration[26] + 0x80);
 
                 }
                 Stickconfiguration[26] = (byte)(Stickconfiguration[26] + (byte)(comboBox_Printer_Hersteller.SelectedIndex << 4));
@@ -379,17 +377,17 @@ namespace DRANOVEL
                 // Byte 27 adds seven printer options. Date is bit 0, time is bit 1, and so on up
                 // to the counter at bit 6.
                 Stickconfiguration[27] = 0x00;
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_Counter.SelectedIndex << 6));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_ID_Code_Format.SelectedIndex << 5));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_Country_Code.SelectedIndex << 4));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_AnimalFlag.SelectedIndex << 3));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_Tagtype.SelectedIndex << 2));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_Time.SelectedIndex << 1));
-                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + (byte)Convert.ToByte(this.comboBox_Printer_Date.SelectedIndex));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_Counter.SelectedIndex << 6));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_ID_Code_Format.SelectedIndex << 5));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_Country_Code.SelectedIndex << 4));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_AnimalFlag.SelectedIndex << 3));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_Tagtype.SelectedIndex << 2));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_Time.SelectedIndex << 1));
+                Stickconfiguration[27] = (byte)(Stickconfiguration[27] + Convert.ToByte(this.comboBox_Printer_Date.SelectedIndex));
 
                 // Only the first character of the separator is kept, cast directly to a byte.
                 // Characters above 0xFF are truncated. Empty text stores 0.
-                char[] sep = new char[txt_Printer_Separator.Text.Length + 1];
+                char[] sep;
                 if (txt_Printer_Separator.Text != "")
                 {
                     sep = txt_Printer_Separator.Text.ToCharArray(0, 1);
@@ -399,7 +397,7 @@ namespace DRANOVEL
                 {
                     Stickconfiguration[28] = 0;
                 }
-                char[] initialChar = new char[txt_Printer_InitialChar.Text.Length + 1];
+                char[] initialChar;
                 if (txt_Printer_InitialChar.Text != "")
                 {
                     initialChar = txt_Printer_InitialChar.Text.ToCharArray(0, 1);
@@ -413,11 +411,11 @@ namespace DRANOVEL
                 // Byte 30 is the printer layout. Line feed is bit 7, feed is bit 6, alignment is
                 // bit 5 and extra space is bit 4. The size index goes in the low nibble.
                 Stickconfiguration[30] = 0x00;
-                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + (byte)Convert.ToByte(this.comboBox_Printer_Zeilenvorschub.SelectedIndex << 7));
-                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + (byte)Convert.ToByte(this.comboBox_Printer_Einzug.SelectedIndex << 6));
-                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + (byte)Convert.ToByte(this.comboBox_Printer_Ausrichtung.SelectedIndex << 5));
-                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + (byte)Convert.ToByte(this.comboBox_Printer_add_space.SelectedIndex << 4));
-                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + (byte)Convert.ToByte(this.comboBox_Printer_Size.SelectedIndex));
+                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + Convert.ToByte(this.comboBox_Printer_Zeilenvorschub.SelectedIndex << 7));
+                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + Convert.ToByte(this.comboBox_Printer_Einzug.SelectedIndex << 6));
+                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + Convert.ToByte(this.comboBox_Printer_Ausrichtung.SelectedIndex << 5));
+                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + Convert.ToByte(this.comboBox_Printer_add_space.SelectedIndex << 4));
+                Stickconfiguration[30] = (byte)(Stickconfiguration[30] + Convert.ToByte(this.comboBox_Printer_Size.SelectedIndex));
 
                 // Only the low nibble of the tear-bar index is kept.
                 Stickconfiguration[31] = (byte)(Convert.ToByte(this.comboBox_Printer_Tear_Bar.SelectedIndex) & 0x0F);
@@ -466,7 +464,7 @@ namespace DRANOVEL
             }
             if (ret == 0)
             {
-                get_Access_level(config); ;
+                get_Access_level(config);
             }
 
             if (ret == 0)
@@ -476,7 +474,7 @@ namespace DRANOVEL
 
             if (ret == 0)
             {
-                get_Extra_Settings_Switch_off_Time_and_Show_Tag_Time(config); ;
+                get_Extra_Settings_Switch_off_Time_and_Show_Tag_Time(config);
             }
             if (ret == 0)
             {
@@ -505,11 +503,11 @@ namespace DRANOVEL
             }
             if (ret == 0)
             {
-                get_Doublereads(config); ;
+                get_Doublereads(config);
             }
             if (ret == 0)
             {
-                get_Permanent_Read(config); ;
+                get_Permanent_Read(config);
             }
             if (ret == 0)
             {
@@ -902,12 +900,10 @@ namespace DRANOVEL
 
 
                 byte[] Standardconfiguration = new byte[(16 + 1)];
-                char[] chr = new char[(16 + 1)];
 
                 // The file layout is fixed at 17 standard bytes followed by 34 reader bytes. The
                 // load routine reads back exactly these counts.
                 byte[] Stickconfiguration = new byte[(32 + 2)];
-                char[] chr2 = new char[(32 + 2)];
 
                 int ret = 0;
                 if (ret == 0)
@@ -981,8 +977,7 @@ namespace DRANOVEL
                     StartInfoThread(m_form1.get_LNG_String(2006, "Load settings from file"));
                     objReader = new StreamReader(openFileDialog1.FileName, System.Text.Encoding.UTF8);
 
-                    string sLine = "";
-                    sLine = objReader.ReadLine();
+                    string sLine = objReader.ReadLine();
 
 
 
@@ -1153,9 +1148,9 @@ namespace DRANOVEL
         /// </summary>
         private int get_Serial()
         {
-            String test = "";
-            int error = DLE_Protokoll.get_SNR(ref test);
-            if (error == 0) { this.txt_Ser.Text = test; }
+            String Serial = "";
+            int error = DLE_Protokoll.get_SNR(ref Serial);
+            if (error == 0) { this.txt_Ser.Text = Serial; }
             return error;
         }
 
@@ -1171,9 +1166,9 @@ namespace DRANOVEL
         }
         private int get_Version()
         {
-            String test = "";
-            int error = DLE_Protokoll.get_Version(ref test);
-            if (error == 0) { this.txt_Version.Text = test; }
+            String Version = "";
+            int error = DLE_Protokoll.get_Version(ref Version);
+            if (error == 0) { this.txt_Version.Text = Version; }
             return error;
         }
 

@@ -105,22 +105,22 @@ namespace DRANOVEL
         /// <returns>Error</returns>
         private int set_Printer_Typ()
         {
-            byte temp = 0x00;
-            if (radioButton_Printer_enable.Checked) temp += 0x80; // bit7 Drucker An / Aus
+            byte DataByte = 0x00;
+            if (radioButton_Printer_enable.Checked) DataByte += 0x80; // bit7 Drucker An / Aus
             // Bits 6..4 carry the manufacturer index, so the manufacturer list must stay at or
             // below 8 entries and its order must match the device's numbering. Example: enabled
             // Apex in mode 2 gives 0x80 + 0x10 + 0x02 = 0x92.
-            temp += (byte)(comboBox_Printer_Hersteller.SelectedIndex << 4); // bit6 bit5 bit4 Hersteller
+            DataByte += (byte)(comboBox_Printer_Hersteller.SelectedIndex << 4); // bit6 bit5 bit4 Hersteller
             switch (comboBox_Printer_Hersteller.SelectedIndex)
             {
                 // The low nibble carries the model index of the chosen manufacturer, so each model
                 // list may hold at most 16 entries. A larger index would spill into the
                 // manufacturer bits.
-                case 0: temp += (byte)comboBox_Printer_Zebra.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
-                case 1: temp += (byte)comboBox_Printer_Apex.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
-                case 2: temp += (byte)comboBox_Printer_Able.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
+                case 0: DataByte += (byte)comboBox_Printer_Zebra.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
+                case 1: DataByte += (byte)comboBox_Printer_Apex.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
+                case 2: DataByte += (byte)comboBox_Printer_Able.SelectedIndex; break; // bit3 bit2 bit1 bit0 Mode
             }
-            return DLE_Protokoll.set_Printer(temp);
+            return DLE_Protokoll.set_Printer(DataByte);
         }
 
         private void btn_get_Prtinter_Typ_Click(object sender, EventArgs e)
@@ -238,14 +238,14 @@ namespace DRANOVEL
             StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(18, "Printer Address"));
             // The address is normalised to exactly 12 hex characters before sending. Short input
             // is padded with '0' on the right.
-            string text = MyTools.Convert_String_to_HexString(txt_Printer_address.Text.ToUpper());
-            if (text.Length > 12) text = text.Remove(12);
-            if (text.Length < 12) text = text.PadRight(12, '0');
-            txt_Printer_address.Text = text;
+            string Address = MyTools.Convert_String_to_HexString(txt_Printer_address.Text.ToUpper());
+            if (Address.Length > 12) Address = Address.Remove(12);
+            if (Address.Length < 12) Address = Address.PadRight(12, '0');
+            txt_Printer_address.Text = Address;
             // The history is updated before sending, so an address is recorded even if the device
             // write fails.
             PrinterAddToHistory(); // übernehme Bluetooth Adresse in die History
-            byte[] BTAdress = MyTools.Convert_String_to_byteArray(text);
+            byte[] BTAdress = MyTools.Convert_String_to_byteArray(Address);
             int errors = DLE_Protokoll.set_Printer_BT_Add(BTAdress);
             txt_Info_Box.Text += Error(errors);
             bool_MyInfoThreadIsRunning = false;
@@ -256,15 +256,15 @@ namespace DRANOVEL
             comboBox_Printer_History.Items.Clear();
             // Each history slot holds "address;name". Malformed entries and the all-zero address
             // are skipped. The try/catch also skips a null slot, since Split on null throws.
-            string[] temp = { Form1.config.BtPrinterHistory0, Form1.config.BtPrinterHistory1, Form1.config.BtPrinterHistory2, Form1.config.BtPrinterHistory3, Form1.config.BtPrinterHistory4 };
-            foreach (string s in temp)
+            string[] History = { Form1.config.BtPrinterHistory0, Form1.config.BtPrinterHistory1, Form1.config.BtPrinterHistory2, Form1.config.BtPrinterHistory3, Form1.config.BtPrinterHistory4 };
+            foreach (string Entry in History)
             {
                 try
                 {
-                    string[] temp2 = s.Split(';');
-                    if (temp2 == null) continue;
-                    if (temp2.Length != 2) continue;
-                    if (temp2[0] != "000000000000") comboBox_Printer_History.Items.Add(temp2[0] + ";" + temp2[1]);
+                    string[] Parts = Entry.Split(';');
+                    if (Parts == null) continue;
+                    if (Parts.Length != 2) continue;
+                    if (Parts[0] != "000000000000") comboBox_Printer_History.Items.Add(Parts[0] + ";" + Parts[1]);
                 }
                 catch
                 { }
@@ -425,7 +425,7 @@ namespace DRANOVEL
                 counter += Convert.ToByte(comboBox_Printer_Date.SelectedIndex << 0);
 
                 // Byte 0x01
-                char[] value = new char[3];
+                char[] value;
                 // Only the first character is sent, and its value is truncated to one byte by the
                 // cast. Characters above 0xFF therefore do not round-trip.
                 if (txt_Printer_Separator.Text != "")
@@ -559,10 +559,9 @@ namespace DRANOVEL
             else
             {
                 comboBox_Printer_Separator.SelectedIndex = 1;
-                char[] value = new char[2];
                 // Only the first typed character is kept. Reassigning Text re-enters this handler,
                 // which then finds a single character and stops.
-                value = txt_Printer_Separator.Text.ToCharArray(0, 1);
+                char[] value = txt_Printer_Separator.Text.ToCharArray(0, 1);
                 txt_Printer_Separator.Text = Convert.ToString(value[0]);
             }
             lab_Printer_Example.Text = "";
@@ -588,21 +587,20 @@ namespace DRANOVEL
 
         private void lab_Printer_Example_TextChanged(object sender, EventArgs e)
         {
-            string var;
-            var = "";
+            string Example = "";
             // Builds the sample line in the same field order the printer uses. Each optional field
             // is preceded by a separator, except the first ones, which follow the counter or
             // country code.
-            if (comboBox_Printer_Einzug.SelectedIndex == 1) var += "  ";
+            if (comboBox_Printer_Einzug.SelectedIndex == 1) Example += "  ";
             if (comboBox_Printer_InitialChar.SelectedIndex == 1)
             {
-                var += txt_Printer_InitialChar.Text;
-                if (comboBox_Printer_add_space.SelectedIndex == 1) var += " ";
+                Example += txt_Printer_InitialChar.Text;
+                if (comboBox_Printer_add_space.SelectedIndex == 1) Example += " ";
             }
             if (comboBox_Printer_Counter.SelectedIndex == 1)
             {
-                var += "0123";
-                Seperator(ref var);
+                Example += "0123";
+                Seperator(ref Example);
             }
             if (comboBox_Printer_Country_Code.SelectedIndex == 1)
             {
@@ -610,42 +608,42 @@ namespace DRANOVEL
                 // animal-flag and tag-type choices.
                 if (comboBox_Printer_ID_Code_Format.SelectedIndex == 0)
                 {
-                    var += "999";
-                    Seperator(ref var);
+                    Example += "999";
+                    Seperator(ref Example);
                 }
             }
             if (comboBox_Printer_ID_Code_Format.SelectedIndex == 0)
             {
-                var += "000000002768";
+                Example += "000000002768";
             }
             else
             {
-                var += "8100F9C000000AE2";
+                Example += "8100F9C000000AE2";
             }
             if ((comboBox_Printer_AnimalFlag.SelectedIndex == 1) && (comboBox_Printer_ID_Code_Format.SelectedIndex == 0))
             {
-                Seperator(ref var);
-                var += "A";
+                Seperator(ref Example);
+                Example += "A";
             }
             if ((comboBox_Printer_Tagtype.SelectedIndex == 1) && (comboBox_Printer_ID_Code_Format.SelectedIndex == 0))
             {
-                Seperator(ref var);
-                var += "HDX";
+                Seperator(ref Example);
+                Example += "HDX";
             }
             if (comboBox_Printer_Time.SelectedIndex == 1)
             {
-                Seperator(ref var);
-                var += "12:13:14";
+                Seperator(ref Example);
+                Example += "12:13:14";
             }
             if (comboBox_Printer_Date.SelectedIndex == 1)
             {
-                Seperator(ref var);
-                var += "09.10.09";
+                Seperator(ref Example);
+                Example += "09.10.09";
             }
             // Setting Text raises this handler again. The second pass rebuilds the same string,
             // and since it is no change, the recursion stops. Handlers clear the label to "" to
             // force this rebuild.
-            lab_Printer_Example.Text = var;
+            lab_Printer_Example.Text = Example;
         }
 
         private void Seperator(ref string text)
@@ -801,8 +799,7 @@ namespace DRANOVEL
             else
             {
                 comboBox_Printer_InitialChar.SelectedIndex = 1;
-                char[] value = new char[2];
-                value = txt_Printer_InitialChar.Text.ToCharArray(0, 1);
+                char[] value = txt_Printer_InitialChar.Text.ToCharArray(0, 1);
                 txt_Printer_InitialChar.Text = Convert.ToString(value[0]);
             }
             lab_Printer_Example.Text = "";
@@ -815,8 +812,7 @@ namespace DRANOVEL
             else
             {
                 comboBox_Printer_Separator.SelectedIndex = 1;
-                char[] value = new char[2];
-                value = txt_Printer_Separator.Text.ToCharArray(0, 1);
+                char[] value = txt_Printer_Separator.Text.ToCharArray(0, 1);
                 txt_Printer_Separator.Text = Convert.ToString(value[0]);
             }
             lab_Printer_Example.Text = "";

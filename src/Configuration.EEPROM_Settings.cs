@@ -20,25 +20,25 @@ namespace DRANOVEL
 		/// </summary>
 		private int set_RTC()
 		{
-			byte[] i = new byte[7];
+			byte[] Clock = new byte[7];
 			int error = 0;
 			try
 			{
-				i[0] = System.Convert.ToByte(txt_RTC_Seconds.Text);
+				Clock[0] = System.Convert.ToByte(txt_RTC_Seconds.Text);
 				// Zero passes for day of week, which counts Sunday as 0, but not for day and month.
-				if (i[0] > 59) { MessageBox.Show("Error: Seconds"); error++;}
-				i[1] = System.Convert.ToByte(txt_RTC_Minutes.Text);
-				if (i[1] > 59) { MessageBox.Show("Error: Minutes"); error++;}
-				i[2] = System.Convert.ToByte(txt_RTC_Hours.Text);
-				if (i[2] > 23) { MessageBox.Show("Error: Hours"); error++;}
-				i[3] = System.Convert.ToByte(txt_RTC_Day_of_week.Text);
-				if (i[3] > 7) { MessageBox.Show("Error: Day_of_week"); error++;}
-				i[4] = System.Convert.ToByte(txt_RTC_Day.Text);
-				if ((i[4] < 1) || (i[4] > 31)) { MessageBox.Show("Error: Day"); error++;}
-				i[5] = System.Convert.ToByte(txt_RTC_Month.Text);
-				if ((i[5] < 1) || (i[5] > 12)) { MessageBox.Show("Error: Month"); error++;}
-				i[6] = System.Convert.ToByte(txt_RTC_Year.Text);
-				if (i[6] > 99) { MessageBox.Show("Error: Year"); error++;}
+				if (Clock[0] > 59) { MessageBox.Show("Error: Seconds"); error++;}
+				Clock[1] = System.Convert.ToByte(txt_RTC_Minutes.Text);
+				if (Clock[1] > 59) { MessageBox.Show("Error: Minutes"); error++;}
+				Clock[2] = System.Convert.ToByte(txt_RTC_Hours.Text);
+				if (Clock[2] > 23) { MessageBox.Show("Error: Hours"); error++;}
+				Clock[3] = System.Convert.ToByte(txt_RTC_Day_of_week.Text);
+				if (Clock[3] > 7) { MessageBox.Show("Error: Day_of_week"); error++;}
+				Clock[4] = System.Convert.ToByte(txt_RTC_Day.Text);
+				if ((Clock[4] < 1) || (Clock[4] > 31)) { MessageBox.Show("Error: Day"); error++;}
+				Clock[5] = System.Convert.ToByte(txt_RTC_Month.Text);
+				if ((Clock[5] < 1) || (Clock[5] > 12)) { MessageBox.Show("Error: Month"); error++;}
+				Clock[6] = System.Convert.ToByte(txt_RTC_Year.Text);
+				if (Clock[6] > 99) { MessageBox.Show("Error: Year"); error++;}
 				// Nothing is sent while any field is out of range, and every bad field gets its
 				// own message before returning.
 				if (error == 0)
@@ -46,8 +46,8 @@ namespace DRANOVEL
 					// The device expects packed BCD, e.g. 59 becomes 0x59. Conversion happens only
 					// after validation so the range checks apply to the decimal values.
 					for (int n = 0; n < 7; n++)
-					{ i[n] = MyTools.Convert_Byte_to_BCD(i[n]); }
-					error = DLE_Protokoll.set_Real_Time_Clock(i);
+					{ Clock[n] = MyTools.Convert_Byte_to_BCD(Clock[n]); }
+					error = DLE_Protokoll.set_Real_Time_Clock(Clock);
 				}
 			}
 			catch
@@ -60,8 +60,8 @@ namespace DRANOVEL
 			// The info thread is started before the blocking call, and the flag is cleared
 			// afterwards to stop it.
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2601, "Real Time Clock"));
-			int n = get_RTC();
-			txt_Info_Box.Text += Error(n);
+			int error = get_RTC();
+			txt_Info_Box.Text += Error(error);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -71,27 +71,27 @@ namespace DRANOVEL
 		/// </summary>
 		private int get_RTC() 
 		{
-			byte[] i = new byte[7];
-			int n = DLE_Protokoll.get_Real_Time_Clock(ref i);
-			if (n == 0)
+			byte[] Clock = new byte[7];
+			int error = DLE_Protokoll.get_Real_Time_Clock(ref Clock);
+			if (error == 0)
 			{
-				txt_RTC_Seconds.Text = MyTools.Convert_BCD_to_String(i[0]);
-				txt_RTC_Minutes.Text = MyTools.Convert_BCD_to_String(i[1]);
-				txt_RTC_Hours.Text = MyTools.Convert_BCD_to_String(i[2]);
-				txt_RTC_Day_of_week.Text = MyTools.Convert_BCD_to_String(i[3]);
-				txt_RTC_Day.Text = MyTools.Convert_BCD_to_String(i[4]);
-				txt_RTC_Month.Text = MyTools.Convert_BCD_to_String(i[5]);
-				txt_RTC_Year.Text = MyTools.Convert_BCD_to_String(i[6]);
+				txt_RTC_Seconds.Text = MyTools.Convert_BCD_to_String(Clock[0]);
+				txt_RTC_Minutes.Text = MyTools.Convert_BCD_to_String(Clock[1]);
+				txt_RTC_Hours.Text = MyTools.Convert_BCD_to_String(Clock[2]);
+				txt_RTC_Day_of_week.Text = MyTools.Convert_BCD_to_String(Clock[3]);
+				txt_RTC_Day.Text = MyTools.Convert_BCD_to_String(Clock[4]);
+				txt_RTC_Month.Text = MyTools.Convert_BCD_to_String(Clock[5]);
+				txt_RTC_Year.Text = MyTools.Convert_BCD_to_String(Clock[6]);
 			}
-			return n; 
+			return error; 
 		}
 
 
 		private void btn_set_None_Storage_Mode_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2702, "None Storage Mode"));
-			int n = set_None_Storage_Mode();
-			txt_Info_Box.Text += Error(n);
+			int error = set_None_Storage_Mode();
+			txt_Info_Box.Text += Error(error);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -101,8 +101,8 @@ namespace DRANOVEL
 		private void btn_get_None_Storage_Mode_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2702, "None Storage Mode"));
-			int n = get_None_Storage_Mode();
-			txt_Info_Box.Text += Error(n);
+			int error = get_None_Storage_Mode();
+			txt_Info_Box.Text += Error(error);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -110,11 +110,11 @@ namespace DRANOVEL
 		{
 			// Sized for the 34-byte stick configuration block. Byte 20 holds the no-storage flag
 			// and byte 21 the transmit-year flag.
-			byte[] i = new byte[34];
-			int n = DLE_Protokoll.get_Stickconfiguration(ref i);
-			if(n == 0)
-			{ get_None_Storage_Mode(i); }
-			return n;
+			byte[] Stickconfiguration = new byte[34];
+			int error = DLE_Protokoll.get_Stickconfiguration(ref Stickconfiguration);
+			if(error == 0)
+			{ get_None_Storage_Mode(Stickconfiguration); }
+			return error;
 		}
 
 		private void get_None_Storage_Mode(byte[] Stickconfiguration)
@@ -130,8 +130,8 @@ namespace DRANOVEL
 		private void btn_set_Transmit_Year_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(7, "set") + ": " + m_form1.get_LNG_String(2703, "Transmit year"));
-			int n = set_Transmit_Year();
-			txt_Info_Box.Text += Error(n);
+			int error = set_Transmit_Year();
+			txt_Info_Box.Text += Error(error);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
@@ -141,18 +141,18 @@ namespace DRANOVEL
 		private void btn_get_Transmit_Year_Click(object sender, EventArgs e)
 		{
 			StartInfoThread(m_form1.get_LNG_String(6, "get") + ": " + m_form1.get_LNG_String(2703, "Transmit year"));
-			int n = get_Transmit_Year();
-			txt_Info_Box.Text += Error(n);
+			int error = get_Transmit_Year();
+			txt_Info_Box.Text += Error(error);
 			bool_MyInfoThreadIsRunning = false;
 		}
 
 		private int get_Transmit_Year()
 		{
-			byte[] i = new byte[34];
-			int n = DLE_Protokoll.get_Stickconfiguration(ref i);
-			if(n == 0)
-			{ get_Transmit_Year(i); }
-			return n;
+			byte[] Stickconfiguration = new byte[34];
+			int error = DLE_Protokoll.get_Stickconfiguration(ref Stickconfiguration);
+			if(error == 0)
+			{ get_Transmit_Year(Stickconfiguration); }
+			return error;
 		}
 
 		private void get_Transmit_Year(byte[] Stickconfiguration)
@@ -173,15 +173,15 @@ namespace DRANOVEL
 			{
 				// Convert.ToInt16 throws on input outside -32768..32767. The catch then shows the
 				// error and leaves the address box unchanged.
-				short i = Convert.ToInt16(txt_Intern_Epprom_Set_Address.Text);
-				byte n = MyTools.Convert_HEX_to_BYTE(txt_Intern_EEPROM_Write_Value.Text);
+				short Address = Convert.ToInt16(txt_Intern_Epprom_Set_Address.Text);
+				byte Value = MyTools.Convert_HEX_to_BYTE(txt_Intern_EEPROM_Write_Value.Text);
 				// A failed write is shown, and the address stays on the cell that failed.
-				int error = DLE_Protokoll.set_Intern_EEPROM(i, n);
+				int error = DLE_Protokoll.set_Intern_EEPROM(Address, Value);
 				if (error != 0) { MessageBox.Show("Write" + Error(error)); return; }
 				// checked makes 32767 + 1 throw instead of wrapping to -32768, so the address box
 				// stops at 32767.
-				i = checked((short)(i + 1));
-				txt_Intern_Epprom_Set_Address.Text = Convert.ToString(i);
+				Address = checked((short)(Address + 1));
+				txt_Intern_Epprom_Set_Address.Text = Convert.ToString(Address);
 			}
 			catch(Exception ex)
 			{ MessageBox.Show(ex.ToString()); }
@@ -191,19 +191,19 @@ namespace DRANOVEL
 		{
 			try
 			{
-				byte[] i = new byte[100];
-				short n = Convert.ToInt16(txt_Intern_Epprom_Get_Address.Text);
-				int error = DLE_Protokoll.get_Intern_EEPROM(n, ref i);
+				byte[] Data = new byte[100];
+				short Address = Convert.ToInt16(txt_Intern_Epprom_Get_Address.Text);
+				int error = DLE_Protokoll.get_Intern_EEPROM(Address, ref Data);
 				if (error != 0) { MessageBox.Show("Read" + Error(error)); return; }
 				string str = "";
-				lab_Intern_EEPROM_Read_Value.Text = "Read " + Convert.ToString(n) + ":";
+				lab_Intern_EEPROM_Read_Value.Text = "Read " + Convert.ToString(Address) + ":";
 				lab_Intern_EEPROM_Read_Value.Invalidate();
 				// Shows only the first 16 bytes of the 100-byte buffer, then advances the address
 				// by 16 so repeated clicks page through the memory.
 				for (int y = 0; y < 16; y++)
-				{ str = str + " " + MyTools.Convert_BYTE_to_HEX(i[y]); }
+				{ str = str + " " + MyTools.Convert_BYTE_to_HEX(Data[y]); }
 				txt_Intern_EEPROM_Read_Value.Text = str;
-				txt_Intern_Epprom_Get_Address.Text = Convert.ToString(n + 16);
+				txt_Intern_Epprom_Get_Address.Text = Convert.ToString(Address + 16);
 			}
 			catch(Exception ex)
 			{ MessageBox.Show(ex.ToString()); }

@@ -54,7 +54,7 @@ namespace DRANOVEL
         /// One row per reader record, up to 5000 rows, matching the Number selector's maximum;
         /// column 0 set to 0xFF marks a record not yet received.
         /// </summary>
-        private Byte[,] Tag_Array = new Byte[5000, 17];
+        private Byte[,] Tag_Array = new Byte[5000, DB_TAG_AND_YEAR_SIZE];
         private Int32 Tag_Array_Amount = 0;
         private string Day;
         private string Month;
@@ -115,18 +115,18 @@ namespace DRANOVEL
                             case 1504: //Block
                                 // Radio button captions are cut to 12 characters so they fit
                                 // beside each other in the Main box.
-                                if (m_form1.Lng_Text[i].Length > (int)(12))
+                                if (m_form1.Lng_Text[i].Length > 12)
                                 {
                                     // The shortened text is written back into Lng_Text, so later
                                     // users of that entry also see the cut string.
-                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove((int)(12));
+                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove(12);
                                 }
                                 radioButton_Get_all_Block_Request.Text = m_form1.Lng_Text[i];
                                 break;
                             case 1505: //Single
-                                if (m_form1.Lng_Text[i].Length > (int)(12))
+                                if (m_form1.Lng_Text[i].Length > 12)
                                 {
-                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove((int)(12));
+                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove(12);
                                 }
                                 radioButton_Get_all_Single_Request.Text = m_form1.Lng_Text[i];
                                 break;
@@ -145,7 +145,7 @@ namespace DRANOVEL
                                 // 116-pixel panel.
                                 if (m_form1.Lng_Text[i].Length > 25)
                                 {
-                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove((int)(25));
+                                    m_form1.Lng_Text[i] = m_form1.Lng_Text[i].Remove(25);
                                 }
                                 lab_Seperation_string.Text = m_form1.Lng_Text[i];
                                 break;
@@ -222,7 +222,7 @@ namespace DRANOVEL
             // and file are rebuilt.
             if (amount > Tag_Array_Amount)
             {
-                result = get_DB((bool)radioButton_Get_all_Block_Request.Checked);
+                result = get_DB(radioButton_Get_all_Block_Request.Checked);
 
                 // Gives the reader time to send the last block answer before gaps are filled one
                 // by one.
@@ -282,7 +282,7 @@ namespace DRANOVEL
             int result = (int)ResultTypes.ResultOk;
             Tag_Array_Amount = 0;
 
-            byte[] Tag = new byte[16];
+            byte[] Tag = new byte[DB_TAG_SIZE];
 
             if (Block)
             {
@@ -307,7 +307,7 @@ namespace DRANOVEL
                 }
                 // The first two bytes of each answer hold its record number, high byte first; e.g.
                 // 0x01, 0x2C gives 300.
-                Int16 get_DB_Nr = (Int16)((((Int16)Tag[0]) << 8) + Tag[1]);
+                Int16 get_DB_Nr = (Int16)((Tag[0] << 8) + Tag[1]);
 
                 // A higher record number than expected means the reader skipped records; the
                 // skipped rows get 0xFF so DB_Thread fetches them again.
@@ -362,10 +362,10 @@ namespace DRANOVEL
                     //Convert Countrycode
                     Countrycode = System.Convert.ToString(((Tag[CC0] & 0xC0) >> 6) | (Tag[CC1] << 2)).PadLeft(3, '0').PadLeft(4, '0');
                     //Convert ID
-                    decimal iID1 = (decimal)((Tag[CC0] & 0x3F) << 8 | (Tag[ID3]));
+                    decimal iID1 = (Tag[CC0] & 0x3F) << 8 | (Tag[ID3]);
                     // The + binds tighter than |, so ID0 is added to ID1 << 8 before ORing; with
                     // disjoint bits this equals a plain OR.
-                    decimal iID0 = (decimal)((Tag[ID2] << 16) | (Tag[ID1] << 8) + (Tag[ID0]));
+                    decimal iID0 = (Tag[ID2] << 16) | (Tag[ID1] << 8) + (Tag[ID0]);
                     // The ID is 38 bits: the low 6 bits of CC0 and ID3 form the upper 14 bits,
                     // times 2^24, plus the 24 bits of ID2, ID1 and ID0. It is padded to 12 digits.
                     decimal iID = (((iID1 * 16777216) + iID0));
@@ -483,12 +483,12 @@ namespace DRANOVEL
         /// </summary>
         private int check_Data_Download()
         {
-            string text1 = m_form1.get_LNG_String(1524, "Please wait.");
-            string text2 = m_form1.get_LNG_String(1525, "Download is running.");
+            string Wait_Text = m_form1.get_LNG_String(1524, "Please wait.");
+            string Running_Text = m_form1.get_LNG_String(1525, "Download is running.");
             
             if (bool_My_DB_Thread_is_running == true)
             {
-               MessageBox.Show(text1 + Environment.NewLine + text2, Application.ProductName, MessageBoxButtons.OK);
+               MessageBox.Show(Wait_Text + Environment.NewLine + Running_Text, Application.ProductName, MessageBoxButtons.OK);
                 return 1;
             }
 
@@ -515,7 +515,7 @@ namespace DRANOVEL
                     saveFileDialog1.AddExtension = true;
                     saveFileDialog1.DefaultExt = "txt";
 
-                    SaveDialogResult = (DialogResult)saveFileDialog1.ShowDialog();
+                    SaveDialogResult = saveFileDialog1.ShowDialog();
                     if (SaveDialogResult == DialogResult.OK)
                     {
                         Form1.config.FilePathDataBase = Path.GetDirectoryName(saveFileDialog1.FileName);
@@ -693,7 +693,7 @@ namespace DRANOVEL
                         saveFileDialog1.AddExtension = true;
                         saveFileDialog1.DefaultExt = "txt";
 
-                        SaveDialogResult = (DialogResult)saveFileDialog1.ShowDialog();
+                        SaveDialogResult = saveFileDialog1.ShowDialog();
                         File_str = saveFileDialog1.FileName;
                         if (SaveDialogResult == DialogResult.OK)
                         {
@@ -731,7 +731,7 @@ namespace DRANOVEL
             string Tagtype = "";
             string Date = "";
             string Time = "";
-            string File_Nr = SaveFile;
+            string File_Name = SaveFile;
 
             try
             {
@@ -740,10 +740,10 @@ namespace DRANOVEL
                     // With one file per group, "_Group_N" goes before the last dot; e.g. "db.txt"
                     // becomes "db_Group_1.txt". A name with no dot makes LastIndexOf return -1 and
                     // Insert throw, which lands in the catch.
-                    File_Nr = SaveFile.Insert(SaveFile.LastIndexOf('.'), "_Group_" + Seperation_Nr);
+                    File_Name = SaveFile.Insert(SaveFile.LastIndexOf('.'), "_Group_" + Seperation_Nr);
                 }
 
-                StreamWriter streamWriter = new StreamWriter(File_Nr);
+                StreamWriter streamWriter = new StreamWriter(File_Name);
 
                 streamWriter.WriteLine("Stickreader Datasets");
                 streamWriter.WriteLine("Date: " + Day + "." + Month + "." + Year);
@@ -775,8 +775,8 @@ namespace DRANOVEL
                                 // The current group's file is closed before the next group's file
                                 // is opened, and each new file repeats the header lines.
                                 streamWriter.Close();
-                                File_Nr = SaveFile.Insert(SaveFile.LastIndexOf('.'), "_Group_" + Seperation_Nr);
-                                streamWriter = new StreamWriter(File_Nr);
+                                File_Name = SaveFile.Insert(SaveFile.LastIndexOf('.'), "_Group_" + Seperation_Nr);
+                                streamWriter = new StreamWriter(File_Name);
                                 streamWriter.WriteLine("Stickreader Datasets");
                                 streamWriter.WriteLine("Date: " + Day + "." + Month + "." + Year);
                             }

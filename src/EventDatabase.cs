@@ -143,7 +143,6 @@ namespace DRANOVEL
 		private void Event_Thread()
 		{
 			bool_MyEventThreadIsRunning = true;
-			byte[] read_Data = new byte[50];
 
 			// Turns off the cross-thread check process-wide. The text boxes are still written on
 			// the window's thread, so a user's edit there and a new ID never collide.
@@ -193,7 +192,7 @@ namespace DRANOVEL
 				MessageBox.Show(m_form1.get_LNG_String(21, "Error") + " " + m_form1.get_LNG_String(1602, "ID"));
 				return;
 			}
-			int written = DLE_Protokoll.show_Tag_Event(number, txt_Event.Text);
+			DLE_Protokoll.show_Tag_Event(number, txt_Event.Text);
 		}
 
 		private void btn_Activate_Click(object sender, EventArgs e)
@@ -272,7 +271,7 @@ namespace DRANOVEL
 						{
 							// Fails for non-numeric IDs and jumps to the ID error message; the
 							// value itself is not used.
-							decimal temp = Convert.ToDecimal(txt_Transponder_ID.Text);
+							Convert.ToDecimal(txt_Transponder_ID.Text);
 							if (exists)
 							{
 								DialogResult result = MessageBox.Show(txt_Transponder_ID.Text + 

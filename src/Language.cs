@@ -227,7 +227,7 @@ namespace DRANOVEL
                     for (Byte sit_num = 0; sit_num < iLngCount; sit_num++)
                     {
                         // Percent done; for example, string 30 of 120 gives 25.
-                        progressBar_Updating.Value = Convert.ToInt32(sit_num * 100 / iLngCount); //Progressbar mit der Anzahl Strings versorgen
+                        progressBar_Updating.Value = sit_num * 100 / iLngCount; //Progressbar mit der Anzahl Strings versorgen
 
                         // Each menu string is padded with spaces to the sixteen characters that
                         // the file check allows as a maximum.
@@ -315,7 +315,7 @@ namespace DRANOVEL
 
 
                 char[] splitchar = { '"' };
-                string[] strArray = new string[5];
+                string[] strArray;
                 // The second line is skipped; the language code is the text before the first quote
                 // on the third line.
                 strTemp = lngStreamReader.ReadLine();
@@ -421,7 +421,7 @@ namespace DRANOVEL
             {
                 byte tmp_Code = 0;
                 char[] splitchar = { '"' };
-                string[] strArray = new string[5];
+                string[] strArray;
                 string strTemp;
 
                 StreamReader lngStreamReader = new StreamReader(ofd.FileName, System.Text.Encoding.UTF8);
@@ -455,8 +455,7 @@ namespace DRANOVEL
 
                 string strNewDestination = Service_data_folder + "\\" + strArray[1] + ".lng";
 
-                // The verbatim empty prefix leaves the file name unchanged.
-                string strOldSource = @"" + ofd.FileName;
+                string strOldSource = ofd.FileName;
 
 
                 try

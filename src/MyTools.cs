@@ -189,55 +189,55 @@ namespace DRANOVEL
 				case "0"	:
 					break;
 				case "1"	:
-					bytTemp += (byte)1;
+					bytTemp += 1;
 					break;
 				case "2"	:
-					bytTemp += (byte)2;
+					bytTemp += 2;
 					break;
 				case "3"	:
-					bytTemp += (byte)3;
+					bytTemp += 3;
 					break;
 				case "4"	:
-					bytTemp += (byte)4;
+					bytTemp += 4;
 					break;
 				case "5"	:
-					bytTemp += (byte)5;
+					bytTemp += 5;
 					break;
 				case "6"	:
-					bytTemp += (byte)6;
+					bytTemp += 6;
 					break;
 				case "7"	:
-					bytTemp += (byte)7;
+					bytTemp += 7;
 					break;
 				case "8"	:
-					bytTemp += (byte)8;
+					bytTemp += 8;
 					break;
 				case "9"	:
-					bytTemp += (byte)9;
+					bytTemp += 9;
 					break;
 				case "a"	:
 				case "A"	:
-					bytTemp += (byte)10;
+					bytTemp += 10;
 					break;
 				case "b"	:
 				case "B"	:
-					bytTemp += (byte)11;
+					bytTemp += 11;
 					break;
 				case "c"	:
 				case "C"	:
-					bytTemp += (byte)12;
+					bytTemp += 12;
 					break;
 				case "d"	:
 				case "D"	:
-					bytTemp += (byte)13;
+					bytTemp += 13;
 					break;
 				case "e"	:
 				case "E"	:
-					bytTemp += (byte)14;
+					bytTemp += 14;
 					break;
 				case "f"	:
 				case "F"	:
-					bytTemp += (byte)15;
+					bytTemp += 15;
 					break;
 			}
 			return bytTemp;
@@ -591,7 +591,7 @@ namespace DRANOVEL
 			// Keeps only the characters 0-9 and A-F after upper-casing and drops everything else.
 			// For example, "1a-2G" becomes "1A2".
 			string Str = "";
-			char[] TempHexStr = new char[Temp.Length];
+			char[] TempHexStr;
 			
 			Temp = Temp.ToUpper();
 			TempHexStr = Temp.ToCharArray();
@@ -705,7 +705,7 @@ namespace DRANOVEL
 		public static void sort_strings(ref string[] astrData)
 		{
 			int i, l;
-			string[] temp;
+			string temp;
 
 			l = astrData.Length;
 
@@ -715,10 +715,9 @@ namespace DRANOVEL
 			{
 				if(cmp_strings_ABC(astrData[i], astrData[i+1]) == false)
 				{
-					temp = new string[1];
-					temp[0] = astrData[i];
+					temp = astrData[i];
 					astrData[i] = astrData[i+1];
-					astrData[i+1] = temp[0];
+					astrData[i+1] = temp;
 					// Moving back two after a swap lets the i++ resume one slot earlier, so the
 					// swapped-down value keeps bubbling toward the front. This makes the single
 					// loop a full insertion-style sort, O(n^2) in the worst case. At i == 0 there
@@ -785,13 +784,13 @@ namespace DRANOVEL
 			if(start + size > bytData.Length) return 0;
 			if(size <= 0) return 0;
 
-			double dbldeviation = 0;
+			double dblsum = 0;
 
 			for(int i = 0; i<size; i++)
 			{
-				dbldeviation += bytData[start+i];
+				dblsum += bytData[start+i];
 			}
-			return dbldeviation / size;
+			return dblsum / size;
 		}
 		public static double calc_Average(int[] intData, int start, int stop)
 		{
@@ -801,15 +800,15 @@ namespace DRANOVEL
 			if(stop < start) return 0;
 
 
-			double dbldeviation = 0;
+			double dblsum = 0;
 
 			// stop is exclusive, so stop == Length takes the array up to its end. start == stop
 			// divides 0 by 0 and returns NaN.
 			for(int i = start; i<stop; i++)
 			{
-				dbldeviation += intData[i];
+				dblsum += intData[i];
 			}
-			return dbldeviation / (stop - start);
+			return dblsum / (stop - start);
 		}
 		public static double calc_Variance(ref byte[] bytData, int size)
 		{
@@ -852,17 +851,17 @@ namespace DRANOVEL
 			if(start + size > bytData.Length) return 0;
 			if(size <= 0) return 0;
 
-			byte temp;
-			temp = bytData[start];
+			byte max;
+			max = bytData[start];
 
 			for(int i = 1; i<size; i++)
 			{
-				if(temp < bytData[start+i])
+				if(max < bytData[start+i])
 				{
-					temp = bytData[start+i];
+					max = bytData[start+i];
 				}
 			}
-			return temp;
+			return max;
 		}
 		public static int calc_Spitze_Spitze(ref byte[] bytData, int size)
 		{

@@ -51,7 +51,7 @@ namespace DRANOVEL
 			{
 				// "000000000000" marks a free slot in the shared 10-row table; column 0 holds the
 				// ID, column 1 the event text.
-				if (!m_form1.EventDatabase[i, 0].Equals("000000000000"))
+				if (!m_form1.EventDatabase[i, 0].Equals(Form1.FREE_ID))
 				{
 					listBox_Events.Items.Add(m_form1.EventDatabase[i, 0] + "   " + m_form1.EventDatabase[i, 1]);
 				}
@@ -228,8 +228,8 @@ namespace DRANOVEL
 						if (m_form1.EventDatabase[i, 0].Equals(
 							listBox_Events.Items[listBox_Events.SelectedIndex].ToString().Remove(12)))
 						{
-							m_form1.EventDatabase[i, 0] = "000000000000";
-							m_form1.EventDatabase[i, 1] = "            ";
+							m_form1.EventDatabase[i, 0] = Form1.FREE_ID;
+							m_form1.EventDatabase[i, 1] = Form1.FREE_EVENT;
 							break;
 						}
 					}
@@ -313,7 +313,7 @@ namespace DRANOVEL
 									listBox_Events.Items.Add(txt_Transponder_ID.Text + "   " + txt_Event.Text);
 									for (int i = 0; i < 10; i++)
 									{
-										if (m_form1.EventDatabase[i, 0].Equals("000000000000"))
+										if (m_form1.EventDatabase[i, 0].Equals(Form1.FREE_ID))
 										{
 											m_form1.EventDatabase[i, 0] = txt_Transponder_ID.Text;
 											m_form1.EventDatabase[i, 1] = txt_Event.Text;

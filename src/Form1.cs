@@ -44,8 +44,8 @@ namespace DRANOVEL
         const string CONFIG_FILE = "DRANOVEL.cfg";
         const string EVENT_FILE = "EventDatabase.cfg";
         const string NO_TAG = "xxx xxxxxxxxxxxx";
-        const string FREE_ID = "000000000000";
-        const string FREE_EVENT = "            ";
+        internal const string FREE_ID = "000000000000";
+        internal const string FREE_EVENT = "            ";
         #endregion
 
         #region Shared with the other windows

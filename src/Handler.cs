@@ -21,7 +21,7 @@ namespace DRANOVEL
         /// The largest entry the Monitor takes (its buffer is 600 bytes); a longer run of bytes
         /// without frame end or line end is passed on in pieces of this size.
         /// </summary>
-        const int MAX_ENTRY = 600;
+        internal const int MAX_ENTRY = 600;
 
         private static SerialPort port = null;
         private static Thread receive_Thread = null;

@@ -155,7 +155,7 @@ namespace DRANOVEL
         {
            
             // 600 bytes is the largest message this monitor can take from Handler.
-            byte[] byt_Array = new byte[600];
+            byte[] byt_Array = new byte[Handler.MAX_ENTRY];
             int int_ArraySize = 0;
             string str;
 
@@ -188,7 +188,7 @@ namespace DRANOVEL
 
         private void MonitorInput()
         {
-            byte[] byt_Array = new byte[600];
+            byte[] byt_Array = new byte[Handler.MAX_ENTRY];
             int int_ArraySize = 0;
 
             if (Handler.get_last_Answer(ref Answer_Nr, ref byt_Array, ref int_ArraySize))

@@ -221,9 +221,8 @@ namespace DRANOVEL
         /// </summary>
         private void get_Printer_Header_and_Trailer_Thread()
         {
-            // The flag is what the get and set buttons test, so a second click while it is true
-            // starts no new transfer.
-            this.Thread_run = true;
+            // The click that starts this worker has already set Thread_run, so a second click
+            // while it is true starts no new transfer.
             Thread.Sleep(100);
             // This turns off the framework's cross-thread check for the whole process. The
             // transfer and its report still run on the window's thread: a box, the preview or the
@@ -525,7 +524,6 @@ namespace DRANOVEL
         /// </summary>
         private void set_Printer_Header_and_Trailer_Thread()
         {
-            this.Thread_run = true;
             Thread.Sleep(100);
             Control.CheckForIllegalCrossThreadCalls = false;
             MyTools.Invoke(this, delegate

@@ -435,7 +435,7 @@ namespace DRANOVEL
                 {
                     strArray = strTemp.Split(splitchar);
                     tmp_Code = Convert.ToByte(strArray[0]);
-                    // The quoted name, which names the copy below.
+                    // Reading the quoted name here sends a line without a quote to the catch.
                     strTemp = strArray[1];
                 }
                 catch
